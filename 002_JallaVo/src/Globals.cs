@@ -892,7 +892,7 @@ namespace JallaVo
 	#region Fields
 
 	public uint MethodID;
-	public byte NumOfParams;
+	public uint NumOfParams;
 
 	#endregion
 
@@ -941,9 +941,9 @@ namespace JallaVo
 
 	static NCTrtClient()
 	{
-	    // The client is created when the type is first used. It opens no connection until Init_Tcp
-	    // or Init_Udp is called.
-	    NCTrtClient.Client = new CNCTrtClient(new byte[] { 10, 0, 0, 45 }, 27015);
+	    // The client is created when the type is first used, for the RT server that Config names.
+	    // It opens no connection until Init_Tcp or Init_Udp is called.
+	    NCTrtClient.Client = new CNCTrtClient(IPAddress.Parse(Config.RtServerAddress).GetAddressBytes(), Config.RtServerPort);
 	}
 	#endregion
     }

@@ -1214,7 +1214,7 @@ namespace JallaVo
                     {
                         if (ChMemState[iChannel].Sbex == 0)
                         {
-                            if (ChProgSearchState[iChannel].SearchState == BlockSearchProp.States.BSS_None)
+                            if (ChProgSearchState[iChannel].SearchState == BlockSearchState.NoSearch)
                             {
                                 if (Convert.ToBoolean(SetBlock(iChannel, sblock)))
                                 {

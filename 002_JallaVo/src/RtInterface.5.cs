@@ -5,7 +5,7 @@ using System.Drawing.Drawing2D;
 using NCTlib;
 using JallaVo.ZalvaRen;
 using static JallaVo.RtInterface;
-using NCTlib.CMath;
+using static NCTlib.CMath;
 
 namespace JallaVo
 {

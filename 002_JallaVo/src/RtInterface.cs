@@ -14,19 +14,14 @@ namespace JallaVo
 
     #region event delegates
 
-    public delegate void EventNewLineDelegate(int iChannel, int iChMode, int iLineNo, EventArgs e);
     private static EventNewLineDelegate _rNewLine = null;
 
-    public delegate void EventSubProgramDelegate(int iChannel, int iChMode, string Prog, EventArgs e);
     private static EventSubProgramDelegate _rSubPrg = null;
 
-    public delegate void EventSubLevelDelegate(int iChannel, int iChMode, int iLevel, EventArgs e);
     private static EventSubLevelDelegate _rSubLevel = null;
 
-    public delegate void EventProgramRunDelegate(int iChannel, int iChMode, int iRun, EventArgs e);
     private static EventProgramRunDelegate _rProgramRun = null;
 
-    public delegate void EventProgSearchStateDelegate(int iChannel, byte state, int index, EventArgs e);
     private static EventProgSearchStateDelegate _rProgSearchState = null;
 
     /// <summary>
@@ -38,36 +33,26 @@ namespace JallaVo
 
     public delegate void EventProgramNameExtDelegate(int iChannel, int iLevel, EventArgs e);
 
-    public delegate void EventCommonOffsetIsDelegate(int iChannel, EventArgs e);
     private static EventCommonOffsetIsDelegate _rComOf = null;
 
-    public delegate void EventKeyLedChangeDelegate(int iChannel, int lowLed, int highLed, short yAxLedGreen, short spLedRed);
     private static EventKeyLedChangeDelegate _rKeyLed = null;                // [42]: Belegung der Tastenleds(lowLed Bit 0-31, highLed Bit 32-63)
 
 
-    public delegate void EventEmgDelegate(int iType, EventArgs e);
     private static EventEmgDelegate _rEmg = null;
 
-    public delegate void EventKeyboardChSelDelegate(EventArgs e);
     private static EventKeyboardChSelDelegate _rChSel = null;
 
-    public delegate void EventPlcAccessChangeDelegate(EventArgs e);
     private static EventPlcAccessChangeDelegate _rAccess = null;
 
-    public delegate void EventAxisChangeDelegate(int iChannel);
     private static EventAxisChangeDelegate _rAxChange = null;
 
-    public delegate void EventRTInitDelegate(EventArgs e);
     private static EventRTInitDelegate _rRTInit = null;
 
-    public delegate void PWROffDelegate();
     private static PWROffDelegate _pWROffevent = null;
 
 
-    public delegate void EventPartsCountDelegate(int iChannel, int iNr, EventArgs e);
     private static EventPartsCountDelegate _rPartsCount = null;
 
-    public delegate void EventToolTimerCountDelegate(int iChannel, int iNr, EventArgs e);
     private static EventToolTimerCountDelegate _rToolTCount = null;
 
     /// <summary>
@@ -77,137 +62,95 @@ namespace JallaVo
 
 
     // 2010-07-16
-    public delegate void EventOperationModesDelegate(int iChannel, int aV, int mP, EventArgs e);
     private static EventOperationModesDelegate _rModes = null;
 
 
-    public delegate void EventSpindleIndexDelegate(int chIndex, int axName, EventArgs e);
     private static EventSpindleIndexDelegate _rSpindleIndex = null;
 
 
-    public delegate void EventOperationTestDelegate(int iChannel, bool state, EventArgs e);
     private static EventOperationTestDelegate _rOpTest = null;
 
-    public delegate void EventOperationDryRunDelegate(int iChannel, bool state, EventArgs e);
     private static EventOperationDryRunDelegate _rOpDry = null;
 
-    public delegate void EventMoveDelegate(int iChannel, bool flag, EventArgs e);
     private static EventMoveDelegate _rMove = null;
 
-    public delegate void EventHoldDelegate(int iChannel, bool flag, EventArgs e);
     private static EventHoldDelegate _rHold = null;
 
-    public delegate void EventWaitDelegate(int iChannel, bool flag, EventArgs e);
     private static EventWaitDelegate _rWait = null;
 
-    public delegate void EventINTDDelegate(int iChannel, bool flag, EventArgs e);
     private static EventINTDDelegate _rINTD = null;
 
-    public delegate void EventFinDelegate(int iChannel, string pText, int pSel, EventArgs e);
     private static EventFinDelegate _rFin = null;
 
-    public delegate void EventPosDelegate(int iChannel, int iAxis, double dTeachPos, double dDestLag, EventArgs e);
     private static EventPosDelegate _rPos = null;
 
-    public delegate void EventFeedChangeMMRotDelegate(int iChannel, EventArgs e);
     private static EventFeedChangeMMRotDelegate _rFeedMmRot = null;
     //----------------------------------------------------------------------
 
-    public delegate void EventStartStopDelegate(int iChannel, int iTyp, EventArgs e);
     private static EventStartStopDelegate _rStartStop = null;
 
-    public delegate void EventOverrideDelegate(int iChannel, bool flag, EventArgs e);
     private static EventOverrideDelegate _rOverride = null;
 
-    public delegate void EventIncrValDelegate(int iChannel, int iAxis, int iFactor, EventArgs e);
     private static EventIncrValDelegate _incEvent = null;
 
-    public delegate void EventLengthCorrCellDelegate(int iChannel, int iLength, int iAxis, EventArgs e);
     private static EventLengthCorrCellDelegate _rLengthCorrCell = null;
 
-    public delegate void EventRadiusCorrCellDelegate(int iChannel, int iRad, EventArgs e);
     private static EventRadiusCorrCellDelegate _rRadiusCorrCell = null;
 
 
-    public delegate void EventSetFeedDelegate(int iChannel, int iFeed, float fOverride, EventArgs e);
     private static EventSetFeedDelegate _rSetFeed = null;
 
-    public delegate void EventToolNumberDelegate(int iChannel, int iNr, int iIndex, EventArgs e);
     private static EventToolNumberDelegate _rToolNumber = null;
 
-    public delegate void EventDisOvrDelegate(int iChannel, bool bDisFbOvr, bool bDisSvOvr, bool bDisMSpOvr, EventArgs e);
     private static EventDisOvrDelegate _rDisOvr = null;
 
-    public delegate void EventTouchTlWpChangeDelegate(int chIndex, bool touchtl, bool touchwp, bool touchedgech);
     private static EventTouchTlWpChangeDelegate _rTouch = null;
 
-    public delegate void AxDataDelegate(int chIndex, int axIndex, int axName, bool emg, double posteach, double poswork, double poswmach, EventArgs e);
     private static AxDataDelegate _axDataEvent = null;
 
-    public delegate void AxPosSaveDelegate(int chIndex, int axChName, int axMachName, bool working);
     private static AxPosSaveDelegate _axNeedSaveEvent = null;
 
-    public delegate void EventRefOkDelegate(int iChannel, int refOkVal, int virtVal);
     private static EventRefOkDelegate _rRefOk = null;
 
-    public delegate void EventStatusDelegate(int iChannel, int dStatus, byte RefX0_Stat, double ET_Dyn, EventArgs e);
     private static EventStatusDelegate _rStatus = null;
 
-    public delegate void EventMtnDisDelegate(int iChannel, bool mtnDis, EventArgs e);
     private static EventMtnDisDelegate _rMtnDis = null;
 
     // 2012-06-23
-    public delegate void EventAxisLockDelegate(int chIndex, bool[] lock_all, EventArgs e);
     private static EventAxisLockDelegate _rAxisLock = null;
 
-    public delegate void EventAxisDiamDelegate(int chIndex, bool[] diam_all, EventArgs e);
     private static EventAxisDiamDelegate _rAxisDiam = null;
 
-    public delegate void EventVisibleDelegate(int chIndex, int visible_hi, int visible_low, EventArgs e);
     private static EventVisibleDelegate _rVisible = null;
 
-    public delegate void EventPLCButtonStateDelegate(int chIndex, int index, int state, EventArgs e);
     private static EventPLCButtonStateDelegate _rPLCButtonState = null;
 
 
-    public delegate void EventGraphDataDelegate(int chIndex, int valIndex, double dO1, double dO2, double fact, double dist, EventArgs e);
     private static EventGraphDataDelegate _rGraphData = null;
 
-    public delegate void EventGCodeDelegate(int chIndex, int cType, int ccTxt, EventArgs e);
     private static EventGCodeDelegate _rGCode = null;
 
     //----
-    public delegate void SpDataDelegate(int chIndex, int spIndex, int spname, bool emg, double poswork, double poswmach, EventArgs e);
     private static SpDataDelegate _spDataEvent = null;
 
-    public delegate void EventSpCurValDelegate(int ch, int sp, int curval, EventArgs e);
     private static EventSpCurValDelegate _rSpCurVal = null;
 
-    public delegate void EventSpCodeMDelegate(int ch, int sp, int codeM, EventArgs e);
     private static EventSpCodeMDelegate _rSpCodeM = null;
 
-    public delegate void EventSpMyChannelDelegate(int ch, int sp, int mychannel, EventArgs e);
     private static EventSpMyChannelDelegate _rSpMyChannel = null;
 
-    public delegate void EventSpNAktDelegate(int ch, int sp, int naktval, EventArgs e);
     private static EventSpNAktDelegate _rSpNAkt = null;
 
-    public delegate void EventSpOverRDelegate(int ch, int sp, int overr, EventArgs e);
     private static EventSpOverRDelegate _rSpOverR = null;
 
-    public delegate void EventSpRangeDelegate(int ch, int sp, int range, EventArgs e);
     private static EventSpRangeDelegate _rSpRange = null;
 
-    public delegate void EventSpPhysNrDelegate(int ch, int sp, int physnr, EventArgs e);
     private static EventSpPhysNrDelegate _rSpPhysNr = null;
 
-    public delegate void EventSpStatusDelegate(int ch, int sp, int status, EventArgs e);
     private static EventSpStatusDelegate _rSpStatus = null;
 
-    public delegate void EventSpOvrDelegate(int chIndex, bool FbOvr, bool SvOvr, bool MSpOvr, EventArgs e);
     private static EventSpOvrDelegate _rSpOvrDis = null;
 
-    public delegate void EventMCodeDelegate(int index, int mCode, int mPar, EventArgs e);
     private static EventMCodeDelegate _rMCode = null;
 
     #endregion
@@ -280,7 +223,7 @@ namespace JallaVo
         // The message box appears only when a form is given and some error text exists. Error text
         // set by the caller beforehand will also trigger the box even when ret is true.
         if (sendForm != null && errortext.Length > 0)
-          NCTlib.NCTMessageBox.Show(sendForm.Bounds, errortext);
+          NCTlib.VELRETORMessageBox.Show(sendForm.Bounds, errortext);
 
         return ret;
       }
@@ -289,10 +232,10 @@ namespace JallaVo
         string errMessage = NCTlib.Config.GetMemoryException(exc);
         errMessage += " - " + exc.StackTrace;
 
-        NCTlib.NCTEventClass.EventSetMsgFromCSharpFire(0, 9, 902, errMessage);
+        NCTlib.VELRETOREventClass.EventSetMsgFromCSharpFire(0, 9, 902, errMessage);
         try
         {
-          NCTlib.NCTMessageBox.Show(null, errMessage);
+          NCTlib.VELRETORMessageBox.Show(null, errMessage);
         }
         catch
         {
@@ -352,7 +295,7 @@ namespace JallaVo
         // Width greater than zero stands in for "a caller window is present". Passing
         // Rectangle.Empty gives silent operation.
         if (sendBounds.Width > 0 && errortext.Length > 0)
-          NCTlib.NCTMessageBox.Show(sendBounds, errortext);
+          NCTlib.VELRETORMessageBox.Show(sendBounds, errortext);
 
         return ret;
       }
@@ -361,10 +304,10 @@ namespace JallaVo
         string errMessage = NCTlib.Config.GetMemoryException(exc);
         errMessage += " - " + exc.StackTrace;
 
-        NCTlib.NCTEventClass.EventSetMsgFromCSharpFire(0, 9, 902, errMessage);
+        NCTlib.VELRETOREventClass.EventSetMsgFromCSharpFire(0, 9, 902, errMessage);
         try
         {
-          NCTlib.NCTMessageBox.Show(null, errMessage);
+          NCTlib.VELRETORMessageBox.Show(null, errMessage);
         }
         catch
         {
@@ -414,7 +357,7 @@ namespace JallaVo
         ChProgLevelMdiAut[iCh, iAut].PrgList.Add(prgTemp);
 
         EventSubLevelFire(iCh, Convert.ToInt32(aut), -1);
-        NCTlib.NCTEventClass.EventSetMsgFromCSharpFire(0, 9, 127, iCh + 1, text + prgTemp.ProgramName + "'");
+        NCTlib.VELRETOREventClass.EventSetMsgFromCSharpFire(0, 9, 127, iCh + 1, text + prgTemp.ProgramName + "'");
         // Returning true here covers the case where the core accepted the name. The cached level
         // list now holds exactly one entry at level 0, with character position 0 and repeat count
         // 1. A sub-level event with level -1 is raised so that listeners reset their level display

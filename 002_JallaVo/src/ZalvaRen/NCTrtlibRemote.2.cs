@@ -571,7 +571,7 @@ namespace JallaVo.ZalvaRen
             NCTrtClient.Client.TransferData<s_2085>(ref UPCmd);
         }
         //--------------------------------------------
-        public static byte GetECatSlaveNum(ref Int32 num, ref JallaVo.ZalvaRen.HwTypes hwtype)
+        public static byte GetECatSlaveNum(ref Int32 num, ref HwTypes hwtype)
         {
             s_2086 UPCmd = new s_2086();
 

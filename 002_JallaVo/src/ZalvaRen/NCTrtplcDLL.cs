@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using RtInterface;
+using static JallaVo.RtInterface;
 
 namespace JallaVo.ZalvaRen
 {
