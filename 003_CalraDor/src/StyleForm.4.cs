@@ -246,7 +246,7 @@ namespace CalraDor
             // Environment.TickCount is in milliseconds and a DateTime tick is 100 ns, so ×10000
             // converts it. Formatting as HH:mm:ss drops whole days, so 90,000,000 ms (25 h) shows
             // as 01:00:00.0000.
-            labelOpTime.Text = "Op.Sys. Running Time: " + "\r\n" + new System.DateTime(System.Environment.TickCount * 10000L).ToString("HH:mm:ss.ffff");
+            labelOpTime.Text = "Op.Sys. Running Time: " + "\r\n" + new System.DateTime((uint)System.Environment.TickCount * 10000L).ToString("HH:mm:ss.ffff");
             numericYear.Value = monthCalendar.TodayDate.Year;
 
             bChangeTime = false;

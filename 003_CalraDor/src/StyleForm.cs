@@ -51,7 +51,6 @@ namespace CalraDor
 
     #endregion
     #region Reserve, Keys
-    public delegate void EventValueApplyDelegate();
     /// <summary>
     /// Null until assigned; invoking it while null throws.
     /// </summary>
@@ -93,7 +92,6 @@ namespace CalraDor
     #endregion
 
     #region event handlers
-    private delegate void ProcExitedDelegate();
     /// <summary>
     /// Null until assigned, like _rApply.
     /// </summary>

@@ -164,6 +164,7 @@ namespace CalraDor
             TimerEnabled = true;
            
             ProcExited = new ProcExitedDelegate(this.PerformProcExited);
+            ResumeLayout();
 		}
 
         public string TextDateChange = "";
@@ -418,7 +419,7 @@ namespace CalraDor
                 {
                     switch ((JallaVo.eResultVal)iRes)
                     {
-                        case JallaVo.eResultVal.OK:
+                        case JallaVo.eResultVal.RES_Success:
                             this.labelProgress.Text = ResourceMain.Security_sSuccess;
                             // Only the second step of a write (the _D commands) asks for a restart
                             // after success; Security_Cmd is cleared for every finished command
@@ -429,12 +430,12 @@ namespace CalraDor
                                 NCTlib.VELRETORMessageBox.Show(this, ResourceMain.SetRestartReq);
                             }
                             break;
-                        case JallaVo.eResultVal.ERR:
+                        case JallaVo.eResultVal.RES_CRCError:
                             this.labelProgress.Text = ResourceMain.Security_iErr_Code;
                             break;
 
-                        case JallaVo.eResultVal.FATAL_INI_READ_ERR:
-                        case JallaVo.eResultVal.FATAL_INI_WRITE_ERR:
+                        case JallaVo.eResultVal.RES_FileError:
+                        case JallaVo.eResultVal.RES_FileInitErr:
                             this.labelProgress.Text = ResourceMain.Security_iErr_File;
                             break;
 

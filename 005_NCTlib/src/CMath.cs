@@ -26,5 +26,15 @@ namespace NCTlib
                 }
             }
         }
+
+        /// <summary>
+        /// The service code of the given kind for the controller's serial number. The code is the
+        /// maker's secret and is not part of this software, so no code is made: the result is
+        /// always 0 (refused) and secCode stays as it was.
+        /// </summary>
+        public static int GetSecretCode(int kind, ulong serial0, ulong serial1, ulong serial2, ref ulong secCode)
+        {
+            return 0;
+        }
     }
 }
