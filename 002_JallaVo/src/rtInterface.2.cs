@@ -331,12 +331,11 @@ namespace JallaVo
         public static int NV_GetDistN(ref string oName)
         {
             // Locally the core writes into a 64-char buffer that is then copied back. In client
-            // mode the incoming oName string is passed as is and is not reassigned, so the
-            // caller's value is left unchanged.
+            // mode the name comes back in the reply and replaces oName.
             StringBuilder xName = new StringBuilder("", 64);
             int ret = -1;
             if (Config.HMIClientMode)
-                ret = NCTrtRemote.NV_GetDistN(oName);
+                ret = NCTrtRemote.NV_GetDistN(ref oName);
             else
             {
                 ret = NCTrtDLL.NV_GetDistN(xName);

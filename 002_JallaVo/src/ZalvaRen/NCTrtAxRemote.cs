@@ -182,8 +182,8 @@ namespace JallaVo.ZalvaRen
 
 			public sParData Return_Head;
 			/// <summary>
-			/// The return value is a GridTestStat rather than a byte, so its length comes from
-			/// Marshal.SizeOf.
+			/// The return value is a GridTestStat rather than a byte: an int enum, 4 bytes on the
+			/// wire.
 			/// </summary>
 			public GridTestStat    Return_Data;
 
@@ -205,7 +205,7 @@ namespace JallaVo.ZalvaRen
         
         Return_Head.Dir = eDataDir.d_ret;
         // Return_Data is never set before sending, so it starts as the enum's default value.
-        Return_Head.Length = (UInt32)Marshal.SizeOf(Return_Data);
+        Return_Head.Length = 4;
 
       }
 
@@ -273,7 +273,7 @@ namespace JallaVo.ZalvaRen
         imp_Head.Length = 8;
         
         Return_Head.Dir = eDataDir.d_ret;
-        Return_Head.Length = (UInt32)Marshal.SizeOf(Return_Data);
+        Return_Head.Length = 4;
 
       }
 

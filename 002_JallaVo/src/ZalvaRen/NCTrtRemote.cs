@@ -1017,10 +1017,9 @@ namespace JallaVo.ZalvaRen
         }
         private static uint M_NV_GetDistN = 1029;
         /// <summary>
-        /// oData is a by-value string parameter, so the assignment below changes only the local
-        /// copy. Only the int result reaches the caller.
+        /// On success oData gets the name from the reply; a failed transfer leaves it as it was.
         /// </summary>
-        public static int NV_GetDistN(string oData)
+        public static int NV_GetDistN(ref string oData)
         {
             s_1029 s1;
             s1 = new s_1029();
