@@ -109,7 +109,14 @@ namespace CalraDor
             bottom.Controls.AddRange(new Control[] { textName, btnOk, btnCancel });
             ClientPanel.Controls.AddRange(new Control[] { TheListView, TheListView.theHeaderBar, bottom, labelFolder });
             TextTempFile = fileName;
+            this.folder = folder;
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            // The list is filled once the form has its window: the filler reports through Invoke.
             LoadFolder(folder);
+            base.OnLoad(e);
         }
 
         /// <summary>Set by the list filler when it had to show another folder than asked for.</summary>
@@ -205,7 +212,7 @@ namespace CalraDor
         public DialogResult ShowDialog()
         {
             string[] parts = Filter.Split('|');
-            string folder = Path.GetDirectoryName(FileName);
+            string folder = FileName.Length > 0 ? Path.GetDirectoryName(FileName) : "";
             using (TouchOpenForm form = new TouchOpenForm(title, string.IsNullOrEmpty(folder) ? InitialDirectory : folder,
                 Path.GetFileName(FileName), parts.Length > 1 ? parts[1] : "*"))
             {

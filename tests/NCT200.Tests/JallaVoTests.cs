@@ -13,7 +13,8 @@ namespace NCT200.Tests
 {
     // The RT is the stand-in (stubs/RtServerStub): it sends back each request, zero-padded to the
     // reply's size, so a caller sees the values it sent and a return value as its request held it.
-    public class JallaVoTests : IClassFixture<RtServerFixture>
+    [Collection("RT")]
+    public class JallaVoTests
     {
         readonly RtServerFixture rt;
 

@@ -2,9 +2,16 @@ using System;
 using JallaVo;
 using NCTlib;
 using RtServerStub;
+using Xunit;
 
 namespace NCT200.Tests
 {
+    /// <summary>Every test class shares one RT: the client takes its port only once per process.</summary>
+    [CollectionDefinition("RT")]
+    public class RtCollection : ICollectionFixture<RtServerFixture>
+    {
+    }
+
     /// <summary>
     /// Starts the RT stand-in on a free loopback port and does the host's part: client mode, the
     /// port, channel 0, axis 0 and spindle 0 in use, then connects.

@@ -1,0 +1,201 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using CalraDor;
+using NCTlib;
+using Xunit;
+
+namespace NCT200.Tests
+{
+    [Collection("RT")]
+    public class CalraDorTests
+    {
+        public CalraDorTests()
+        {
+            Config.RegistryPathName = @"Software\NCT200Tests";
+        }
+
+        static StyleForm ShownStyleForm()
+        {
+            StyleForm sf = new StyleForm();
+            sf.Show();
+            Ui.Pump(200);
+            return sf;
+        }
+
+        [Fact]
+        public void StyleFormShowsItsEightTabsAndCloses()
+        {
+            StyleForm sf = ShownStyleForm();
+            TabControl tabs = Ui.Get<TabControl>(sf, "SettingsTab");
+            Assert.Equal(8, tabs.TabPages.Count);
+            // Each tab's refresh runs on the form's timer (memory, date, sound, licence data).
+            for (int i = 0; i < tabs.TabPages.Count; i++)
+            {
+                tabs.SelectedIndex = i;
+                Ui.Pump(550);
+            }
+            Assert.Contains("KB", Ui.Get<VELRETORLabel>(sf, "labelMemInfo").Text);
+            sf.CloseItReally();
+            Ui.Pump();
+            Assert.True(sf.IsDisposed);
+        }
+
+        [Fact]
+        public void PickingAStyleRecoloursOpenTouchForms()
+        {
+            StyleForm sf = ShownStyleForm();
+            TouchForm other = new TouchForm();
+            other.Show();
+            Ui.Get<TabControl>(sf, "StylesTab").SelectedIndex = 1;
+            Assert.Same(sf.StyleBlue, Display.CurrentStyle);
+            Assert.Equal(sf.StyleBlue.ColorActiveForm, other.BackColor);
+            Assert.True(sf.Modified);
+            other.CloseItReally();
+            sf.CloseItReally();
+        }
+
+        [Fact]
+        public void ApplyKeepsTheSettingsAndCancelRestoresThem()
+        {
+            StyleForm sf = ShownStyleForm();
+            List<bool> applied = new List<bool>();
+            sf.EventValueApply += delegate (bool cancel) { applied.Add(cancel); };
+            TrackBar volume = Ui.Get<TrackBar>(sf, "trackErrorSound");
+            uint device = 0;
+
+            volume.Value = 1000;
+            Ui.Click(Ui.Get<Btn>(sf, "btnApply"));
+            Assert.False(sf.Modified);
+            volume.Value = 5000;
+            WinCEAPI.APIwaveOutGetVolume(IntPtr.Zero, ref device);
+            Assert.Equal(5000u | 5000u << 16, device);
+
+            Ui.Click(Ui.Get<Btn>(sf, "btnCancel"));
+            WinCEAPI.APIwaveOutGetVolume(IntPtr.Zero, ref device);
+            Assert.Equal(1000u | 1000u << 16, device);
+            Assert.Equal(1000, volume.Value);
+            Assert.Equal(new[] { false, true }, applied);
+            sf.CloseItReally();
+        }
+
+        [Fact]
+        public void LicenceChecksLetNothingPass()
+        {
+            StyleForm sf = ShownStyleForm();
+            int dateChanges = 0;
+            sf.EventDateChange += delegate { dateChanges++; };
+            MonthCalendar calendar = Ui.Get<MonthCalendar>(sf, "monthCalendar");
+
+            // A date in the past needs the service code, which is never made here.
+            calendar.SelectionStart = DateTime.Today.AddDays(-1);
+            Assert.Equal(new[] { CommonText.TextNotacceptCode }, Ui.Boxes(() => Ui.Click(Ui.Get<Btn>(sf, "btnDate"))));
+            Assert.Equal(0, dateChanges);
+
+            calendar.SelectionStart = DateTime.Today.AddDays(1);
+            Assert.Empty(Ui.Boxes(() => Ui.Click(Ui.Get<Btn>(sf, "btnDate"))));
+            Assert.Equal(1, dateChanges);
+            Assert.StartsWith(DateTime.Today.AddDays(1).ToString("yyyy-MM-dd"), sf.TextDateChange);
+            sf.CloseItReally();
+
+            // The additional-time dialog hands the code to the RT, which refuses in client mode.
+            SecurityExtForm ext = new SecurityExtForm();
+            Ui.Get<NumericTextBox>(ext, "textCode").Text = "123456";
+            Assert.Equal(new[] { CommonText.TextNotacceptCode }, Ui.Boxes(() => Ui.Call(ext, "btnOk_Click", null, EventArgs.Empty)));
+            Assert.NotEqual(DialogResult.OK, ext.DialogResult);
+            ext.Dispose();
+        }
+
+        static Color Centre(Control button)
+        {
+            button.Size = new Size(40, 20);
+            using (Bitmap shot = new Bitmap(40, 20))
+            {
+                button.DrawToBitmap(shot, new Rectangle(0, 0, 40, 20));
+                return Color.FromArgb(shot.GetPixel(20, 10).ToArgb());
+            }
+        }
+
+        /// <summary>A strip of frames side by side, one colour each.</summary>
+        static Bitmap Frames(params Color[] colours)
+        {
+            Bitmap strip = new Bitmap(10 * colours.Length, 10);
+            using (Graphics g = Graphics.FromImage(strip))
+                for (int i = 0; i < colours.Length; i++)
+                    g.FillRectangle(new SolidBrush(colours[i]), i * 10, 0, 10, 10);
+            return strip;
+        }
+
+        [Fact]
+        public void ImageButtonsPaintTheFrameTheirStateSelects()
+        {
+            BtnEnDis enDis = new BtnEnDis { ButtonImage = Frames(Color.Red, Color.Lime) };
+            Assert.Equal(Color.Red.ToArgb(), Centre(enDis).ToArgb());
+            enDis.Enabled = false;
+            Assert.Equal(Color.Lime.ToArgb(), Centre(enDis).ToArgb());
+
+            // BtnOnOffDis: on, off, disabled; BtnOnOffDisDrw: off, on, disabled.
+            BtnOnOffDis onOff = new BtnOnOffDis { ButtonImage = Frames(Color.Red, Color.Lime, Color.Blue), On = true };
+            BtnOnOffDisDrw drawn = new BtnOnOffDisDrw { ButtonImage = Frames(Color.Red, Color.Lime, Color.Blue), On = true };
+            Assert.Equal(Color.Red.ToArgb(), Centre(onOff).ToArgb());
+            Assert.Equal(Color.Lime.ToArgb(), Centre(drawn).ToArgb());
+            Ui.Click(onOff);
+            Ui.Click(drawn);
+            Assert.Equal(Color.Lime.ToArgb(), Centre(onOff).ToArgb());
+            Assert.Equal(Color.Red.ToArgb(), Centre(drawn).ToArgb());
+            onOff.Enabled = drawn.Enabled = false;
+            Assert.Equal(Color.Blue.ToArgb(), Centre(onOff).ToArgb());
+            Assert.Equal(Color.Blue.ToArgb(), Centre(drawn).ToArgb());
+        }
+
+        [Fact]
+        public void TouchFormBaseRescalesItsChildren()
+        {
+            TouchFormBase form = new TouchFormBase();
+            Button child = new Button { Bounds = new Rectangle(100, 50, 60, 20) };
+            form.Controls.Add(child);
+            form.Show();
+            Ui.Pump();
+            form.ClientSize = new Size(form.ClientSize.Width * 2, form.ClientSize.Height);
+            Assert.Equal(new Rectangle(200, 50, 120, 20), child.Bounds);
+            form.CloseItReally();
+        }
+
+        [Fact]
+        public void TouchOpenDialogListsAFolderAndReturnsTheChosenName()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "nct-open-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(dir, "b_dir"));
+            Directory.CreateDirectory(Path.Combine(dir, "a_dir"));
+            foreach (string name in new[] { "z.nc", "m.nc", "k.txt" })
+                File.WriteAllText(Path.Combine(dir, name), "");
+
+            List<string> listed = new List<string>();
+            FileDialogOpenNew dialog = new FileDialogOpenNew((Form)null) { Filter = "NC programs|*.nc", InitialDirectory = dir };
+            Timer chooser = new Timer { Interval = 200 };
+            chooser.Tick += delegate
+            {
+                foreach (Form form in Application.OpenForms)
+                    if (form is TouchOpenForm && listed.Count == 0)
+                    {
+                        TouchOpenForm open = (TouchOpenForm)form;
+                        foreach (ListViewItem item in open.TheListView.Items)
+                            listed.Add(item.Text);
+                        open.TheListView.Items[4].Selected = true;
+                        Ui.Call(open, "TheListView_DoubleClick", open.TheListView, EventArgs.Empty);
+                        break;
+                    }
+            };
+            chooser.Start();
+            DialogResult result = dialog.ShowDialog();
+            chooser.Dispose();
+
+            Assert.Equal(new[] { "..", "[a_dir]", "[b_dir]", "m", "z" }, listed);
+            Assert.Equal(DialogResult.OK, result);
+            Assert.Equal(Path.Combine(dir, "z.nc"), dialog.FileName);
+            Directory.Delete(dir, true);
+        }
+    }
+}
