@@ -140,19 +140,19 @@ namespace CalraDor
             }
 
             filtered = filtered.Replace(".", "\\.");
-            // The pattern is used unanchored, so "[0-9a-fA-F]*" can match an empty string and
-            // accepts any name. A bare "*" lists every file.
-            filtered = filtered.Replace("*", "[0-9a-fA-F]*");
+            // The name pattern is used unanchored, so ".*" accepts any name. A bare "*" lists
+            // every file.
+            filtered = filtered.Replace("*", ".*");
 
             filteredName = filtered;
-            // The filter is split at the last escaped dot. "*.nc" gives "[0-9a-fA-F]*\.nc", i =
-            // 12, filteredName "[0-9a-fA-F]*" and filteredExt ".nc". Without a dot, filteredExt
-            // stays empty and matches every extension.
+            // The filter is split at the last escaped dot. "*.nc" gives ".*\.nc", i = 2,
+            // filteredName ".*" and filteredExt "\.nc$", which takes ".nc" but not ".anc" or
+            // ".nc1". Without a dot, filteredExt stays empty and matches every extension.
             int i = filtered.LastIndexOf("\\.");
             if (i != -1)
             {
                 filteredName = filtered.Remove(i, filtered.Length - i);
-                filteredExt = filtered.Remove(0, i + 1);
+                filteredExt = filtered.Remove(0, i) + "$";
             }
 
         }

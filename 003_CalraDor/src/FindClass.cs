@@ -86,14 +86,14 @@ namespace CalraDor
             foreach (char c in strSearchFile)
             {
                 if (('a' <= c && c <= 'z') ||
-                    ('0' <= c && c <= '9') || (c == '*') || (c == '.'))
+                    ('0' <= c && c <= '9') || (c == '*') || (c == '.') || (c == '_') || (c == '-'))
                 {
                     filtered += c;
                 }
             }
 
             filtered = filtered.Replace(".", "\\.");
-            filtered = filtered.Replace("*", "[0-9a-fA-F]*");
+            filtered = filtered.Replace("*", ".*");
 
             // recursive find
             FindRecursive(new DirectoryInfo(strFolder), filtered);

@@ -18,6 +18,8 @@ namespace CalraDor
     public class VELRETORCoordSelectForm : VELRETORFormBase
     {
 		private List<List<AxisNameSelect>> chAxisNameSelectList;
+		// The channel of each combo entry: channels without axes have no entry.
+		private List<int> comboChannels = new List<int>();
 
 		private VELRETORFormBase	fParent;
 
@@ -89,6 +91,7 @@ namespace CalraDor
 				if (m.Count > 0)
 				{
 					comboListCH.Items.Add(chNameList[ch]);
+					comboChannels.Add(ch);
 				}
 				ch++;
 			}
@@ -181,10 +184,10 @@ namespace CalraDor
 			// A new AxisNameSelect is stored back at the same position. Only Select changes; the
 			// name and index are copied over.
 			AxisNameSelect sAx = new AxisNameSelect();
-			sAx.AxisName = chAxisNameSelectList[comboListCH.SelectedIndex][row].AxisName;
-			sAx.AxisIndex = chAxisNameSelectList[comboListCH.SelectedIndex][row].AxisIndex;
+			sAx.AxisName = chAxisNameSelectList[ChannelIndex][row].AxisName;
+			sAx.AxisIndex = chAxisNameSelectList[ChannelIndex][row].AxisIndex;
 			sAx.Select = sel;
-			chAxisNameSelectList[comboListCH.SelectedIndex][row] = sAx;
+			chAxisNameSelectList[ChannelIndex][row] = sAx;
 
 		}
 		/// <summary>
@@ -194,7 +197,7 @@ namespace CalraDor
 		/// </summary>
 		private void comboListCH_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			int ch = comboListCH.SelectedIndex;
+			int ch = comboChannels[comboListCH.SelectedIndex];
 
 			ChannelIndex = ch;
 
@@ -286,15 +289,15 @@ namespace CalraDor
 		{
 			// Columns[1]
 			int i = 0;
-			for (i = 0; i < chAxisNameSelectList[comboListCH.SelectedIndex].Count; i++)
+			for (i = 0; i < chAxisNameSelectList[ChannelIndex].Count; i++)
 			{
-				if (chAxisNameSelectList[comboListCH.SelectedIndex][i].Select != value)
+				if (chAxisNameSelectList[ChannelIndex][i].Select != value)
 				{
 					AxisNameSelect sAx = new AxisNameSelect();
-					sAx.AxisName = chAxisNameSelectList[comboListCH.SelectedIndex][i].AxisName;
-					sAx.AxisIndex = chAxisNameSelectList[comboListCH.SelectedIndex][i].AxisIndex;
+					sAx.AxisName = chAxisNameSelectList[ChannelIndex][i].AxisName;
+					sAx.AxisIndex = chAxisNameSelectList[ChannelIndex][i].AxisIndex;
 					sAx.Select = value;
-					chAxisNameSelectList[comboListCH.SelectedIndex][i] = sAx;
+					chAxisNameSelectList[ChannelIndex][i] = sAx;
 
 					if (value)
 					{

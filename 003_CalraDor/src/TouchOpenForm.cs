@@ -122,7 +122,7 @@ namespace CalraDor
         /// <summary>Set by the list filler when it had to show another folder than asked for.</summary>
         public string SetFolderName
         {
-            set { folder = value; labelFolder.Text = value; }
+            set { folder = value; labelFolder.Text = value.TrimEnd('\\'); }
         }
 
         /// <summary>Lists the folder.</summary>

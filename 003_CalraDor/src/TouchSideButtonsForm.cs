@@ -200,7 +200,7 @@ namespace CalraDor
 				tControlOriginals o = (tControlOriginals)ControlOriginals[f];
 				o.ControlReference.SuspendLayout();
 				o.ControlReference.Bounds = new Rectangle(2, hpos, Width - 4, o.Height * Width / d);
-				hpos += o.Height;
+				hpos += o.Height * Width / d;
 				if(o.Fontsize>0)
 					try
 					{

@@ -12,7 +12,8 @@ namespace NCTlib
 {
     /// <summary>
     /// The system calls the HMI uses, done in managed code so that they work on every platform.
-    /// None of them throws: what the system can't tell comes back empty.
+    /// None of them throws: what the system can't tell comes back empty. The sound output is a
+    /// device: its volume is a plain stand-in, kept in memory.
     /// </summary>
     public static class WinCEAPI
     {
@@ -26,7 +27,9 @@ namespace NCTlib
 
         private const int CB_SETDROPPEDWIDTH = 0x160;
 
-        /// <summary>The volume of the sound output: left channel in the low, right in the high word.</summary>
+        /// <summary>
+        /// Stand-in for the sound output's volume: left channel in the low, right in the high word.
+        /// </summary>
         private static uint waveOutVolume = 0xFFFFFFFF;
 
         public static List<string> ListIPDescr = new List<string>();

@@ -169,7 +169,8 @@ namespace NCT200.Tests
             string dir = Path.Combine(Path.GetTempPath(), "nct-open-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Path.Combine(dir, "b_dir"));
             Directory.CreateDirectory(Path.Combine(dir, "a_dir"));
-            foreach (string name in new[] { "z.nc", "m.nc", "k.txt" })
+            // ".anc" and ".nc1" don't fit the filter "*.nc".
+            foreach (string name in new[] { "z.nc", "m.nc", "k.txt", "y.anc", "w.nc1" })
                 File.WriteAllText(Path.Combine(dir, name), "");
 
             List<string> listed = new List<string>();
@@ -196,6 +197,87 @@ namespace NCT200.Tests
             Assert.Equal(DialogResult.OK, result);
             Assert.Equal(Path.Combine(dir, "z.nc"), dialog.FileName);
             Directory.Delete(dir, true);
+        }
+    
+        [Fact]
+        public void AxisSelectionReturnsTheChosenAxesOfTheRightChannel()
+        {
+            // The second channel has no axes, so it has no entry: the second entry is channel 3.
+            List<List<AxisNameSelect>> axes = new List<List<AxisNameSelect>>
+            {
+                new List<AxisNameSelect> { new AxisNameSelect { AxisName = "X" } },
+                new List<AxisNameSelect>(),
+                new List<AxisNameSelect> { new AxisNameSelect { AxisName = "X3" }, new AxisNameSelect { AxisName = "Z3", AxisIndex = 1 } },
+            };
+            VELRETORCoordSelectForm form = new VELRETORCoordSelectForm(null, axes, new List<string> { "CH1", "CH2", "CH3" });
+            form.Show();
+            Ui.Get<ComboBox>(form, "comboListCH").SelectedIndex = 1;
+            Ui.Call(form, "miSelectAll_Command");
+            // The user sets the first axis back to 0 in the table.
+            DataGridView grid = Ui.Get<DataGridView>(Ui.Get(form, "dataListView"), "grid");
+            Assert.Equal("Z3", grid.Rows[1].Cells[0].Value);
+            grid.Rows[0].Cells[1].Value = "0";
+            Ui.Call(form, "miOk_Command");
+
+            Assert.Equal(2, form.ChannelIndex);
+            Assert.Equal(new[] { "False", "True" }, form.FormProperties.Values);
+            Assert.True(axes[2][1].Select);
+            form.Dispose();
+        }
+
+        [Fact]
+        public void FileFindFindsByNameBelowAFolderAndGoesToIt()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "nct-find-" + Guid.NewGuid().ToString("N"));
+            string deep = Path.Combine(dir, "sub", "deep");
+            Directory.CreateDirectory(deep);
+            foreach (string name in new[] { "my_prog-1.nc", "myprog1.nc", Path.Combine("sub", "other.txt"), Path.Combine("sub", "deep", "my_prog-22.txt") })
+                File.WriteAllText(Path.Combine(dir, name), "");
+
+            DirectoryWnd window = new DirectoryWnd(dir);
+            VELRETORFileFind find = new VELRETORFileFind(window, dir);
+            find.Show();
+            Ui.Get<TextBox>(find, "textBoxFind").Text = "MY_prog-*";
+            Ui.Call(find, "miFind_Command");
+            ListBox result = Ui.Get<ListBox>(find, "listBoxResult");
+            for (int i = 0; i < 50 && Ui.Get<bool>(find, "fFindRun"); i++)
+                Ui.Pump(100);
+
+            // '_' and '-' are kept and '*' takes any characters; the first line counts the hits.
+            Assert.Equal(new object[] { string.Format(ResourceMain.FindFiles, 2, 0), Path.Combine(dir, "my_prog-1.nc"), Path.Combine(deep, "my_prog-22.txt") }, System.Linq.Enumerable.Cast<object>(result.Items));
+            result.SelectedIndex = 2;
+            Ui.Call(find, "miGoto_Command");
+            Assert.Equal(deep, window.Folder);
+            Assert.True(find.IsDisposed);
+            window.Dispose();
+            Directory.Delete(dir, true);
+        }
+
+        [Fact]
+        public void SideButtonsBarStacksAndMovesItsButtons()
+        {
+            TouchSideButtonsForm bar = new TouchSideButtonsForm { ClientSize = new Size(Display.SideBarWidth, 200) };
+            for (int i = 0; i < 3; i++)
+                bar.Controls.Add(new Button { Height = 40 });
+            bar.Show();
+            Ui.Pump();
+            bar.ResizeToDisplay();
+            Assert.Equal(Display.FullScreen.Width - Display.SideBarWidth, bar.Left);
+
+            // Twice as wide: each button twice as high, stacked from the last one added.
+            bar.Width = Display.SideBarWidth * 2;
+            Assert.Equal(new[] { 162, 82, 2 }, new[] { bar.Controls[0].Top, bar.Controls[1].Top, bar.Controls[2].Top });
+            Assert.Equal(80, bar.Controls[0].Height);
+
+            TouchSideForm side = new TouchSideForm { Width = 150 };
+            bar.ShowSideForm(side);
+            Assert.Equal(150, Display.OpenedSideFormWidth);
+            bar.ToLeft();
+            Assert.Equal(new[] { 0, Display.SideBarWidth }, new[] { bar.Left, side.Left });
+            bar.ToRight();
+            bar.CloseSideForm();
+            Assert.Equal(0, Display.OpenedSideFormWidth);
+            bar.CloseItReally();
         }
     }
 }
