@@ -70,9 +70,10 @@ namespace MiriRel
         {
             bool bWM_RESET = false;
             string sErrorNumber = iMessage.Code.ToString().PadLeft(8, '0');
-            // A code can be active only once. An earlier entry is dropped first, so the Add calls
-            // below cannot throw on a duplicate key.
-            if (MessageListByNumber.ContainsKey(sErrorNumber))
+            // A code can be active only once. Before T 1 and 3 add it again, an earlier entry is
+            // dropped, so the Add calls below cannot throw on a duplicate key. The other types
+            // remove it below, where a reset learns whether it was active.
+            if (MessageListByNumber.ContainsKey(sErrorNumber) && ((iMessage.T == 1) || (iMessage.T == 3)))
             {
                 RemoveMessage(iMessage);
             }
@@ -98,11 +99,13 @@ namespace MiriRel
             if ((iMessage.T == 0) || (iMessage.T == 3) || (iMessage.T == 4))
             {
                 int sPriority = 0;
+                // The text is made first: it sets the priority written before it.
+                string sText = MessageToString(iMessage, ref sPriority);
                 // запись ошибки в ErrorFile
                 string sMessageStr = sTime.ToString("yyyy.MM.dd HH:mm:ss.ffff") + " "
                     + String.Format("{0:F0}", sPriority) + " "
                     + iMessage.Code.ToString().PadLeft(8, '0') + " "
-                    + MessageToString(iMessage, ref sPriority) + " ";
+                    + sText + " ";
                 if (iMessage.T == 4)
                 {
                      sMessageStr += MiriRel_Language.Message_reset;

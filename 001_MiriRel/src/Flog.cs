@@ -434,6 +434,7 @@ namespace MiriRel
                 CMessages.EventNewCurrentLine -= new CMessages.EventNewCurrentLineDelegate(this.CMessages_EventNewCurrentLine);
                 this.logViewerControl.SetrefreshLine = false;
             }
+            this.bAllRead = false;
             this.UnChecked(true);
             this.UnChecked(false);
             this.logViewerControl.GetStateFromTo();
@@ -482,6 +483,7 @@ namespace MiriRel
                 CMessages.EventNewCurrentLine += new CMessages.EventNewCurrentLineDelegate(this.CMessages_EventNewCurrentLine);
                 this.logViewerControl.SetrefreshLine = true;
             }
+            this.bAllRead = false;
             this.UnChecked(true);
             this.UnChecked(false);
             this.logViewerControl.GetStateCurrent();
@@ -512,8 +514,8 @@ namespace MiriRel
         //===================================================
         private void ViewAll_Command()
         {
-            // bAllRead is set here and never cleared in this class, so after the first use the
-            // command does nothing; GetStateAll runs at most once per form instance.
+            // bAllRead is set while all logs are shown, so pressing again reads nothing twice; the
+            // current and from-to views clear it.
             if (!this.bAllRead)
             {
                 this.bAllRead = true;

@@ -51,7 +51,8 @@ namespace NCTlib
         public static string HMIProgArguments = "";
 
         public static string PathNameConfig = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "NCT200");
-        public static string PathLogs = Path.Combine(PathNameConfig, "Logs");
+        /// <summary>The log files' folder, with the separator at its end (file names are appended).</summary>
+        public static string PathLogs = Path.Combine(PathNameConfig, "Logs") + Path.DirectorySeparatorChar;
         public static string PathHelpHTM = Path.Combine(PathNameConfig, "Help");
 
         /// <summary>The HMI's settings live under RkeyMain\RegistryPathName.</summary>

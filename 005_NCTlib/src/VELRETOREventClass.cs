@@ -1,7 +1,7 @@
 namespace NCTlib
 {
     /// <summary>
-    /// Hands messages from every part of the HMI to whoever shows and logs them (the host joins
+    /// Hands messages and file changes from every part of the HMI to whoever shows and logs them (the host joins
     /// this event to MiriRel's CMessages).
     /// </summary>
     public static class VELRETOREventClass
@@ -10,6 +10,18 @@ namespace NCTlib
         public delegate void EventSetMsgFromCSharpDelegate(uint msgType, uint msgGroup, uint msgNumber, int channel, string text);
 
         public static event EventSetMsgFromCSharpDelegate EventSetMsgFromCSharp;
+
+        /// <summary>A file was written (deleted: it is gone), so views of it can refresh.</summary>
+        public delegate void EventFileModifiedDelegate(string fileName, bool deleted);
+
+        public static event EventFileModifiedDelegate EventFileModified;
+
+        public static void EventFileModifiedFire(string fileName, bool deleted)
+        {
+            EventFileModifiedDelegate handler = EventFileModified;
+            if (handler != null)
+                handler(fileName, deleted);
+        }
 
         public static void EventSetMsgFromCSharpFire(uint msgType, uint msgGroup, uint msgNumber, string text)
         {
