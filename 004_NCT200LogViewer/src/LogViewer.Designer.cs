@@ -33,9 +33,9 @@ namespace NCT200LogViewer
             tabControl1 = new System.Windows.Forms.TabControl();
             tabPage1 = new System.Windows.Forms.TabPage();
 
-            milogdfrom = new NCTlib.NctMenuItem();
-            milogdto = new NCTlib.NctMenuItem(); 
-            milog7 = new NCTlib.NctMenuItem();
+            milogdfrom = new NCTlib.VelretorMenuItem();
+            milogdto = new NCTlib.VelretorMenuItem(); 
+            milog7 = new NCTlib.VelretorMenuItem();
 
             ClientPanel.SuspendLayout();
             tabControl1.SuspendLayout();
@@ -182,8 +182,8 @@ namespace NCT200LogViewer
         private MiriRel.LogViewerControl[] floglist = new MiriRel.LogViewerControl[10];
         private string[] openFile = new string[10];
 
-        private NCTlib.NctMenuItem milogdfrom;
-        private NCTlib.NctMenuItem milogdto; 
-        private NCTlib.NctMenuItem milog7;
+        private NCTlib.VelretorMenuItem milogdfrom;
+        private NCTlib.VelretorMenuItem milogdto; 
+        private NCTlib.VelretorMenuItem milog7;
     }
 }

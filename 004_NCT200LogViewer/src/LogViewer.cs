@@ -45,11 +45,11 @@ namespace NCT200LogViewer
             int formwidth = this.Width;
             int formheight = this.Height;
 
-            // The float cast keeps the fraction. 1920/1080 in integers is 1, which would wrongly
+            // The double cast keeps the fraction. 1920/1080 in integers is 1, which would wrongly
             // count as 4:3. At 4:3 or narrower the form takes half the screen width (1024 gives
             // 512); wider screens give a quarter (1920 gives 480). The height stays as the
             // designer set it.
-            if ((float)Screen.PrimaryScreen.Bounds.Width / Screen.PrimaryScreen.Bounds.Height <= 4.0 / 3.0)
+            if ((double)Screen.PrimaryScreen.Bounds.Width / Screen.PrimaryScreen.Bounds.Height <= 4.0 / 3.0)
                 formwidth = Screen.PrimaryScreen.Bounds.Width / 2;
             else
                 formwidth = Screen.PrimaryScreen.Bounds.Width / 4;
@@ -378,7 +378,7 @@ namespace NCT200LogViewer
                         milog7.Checked = false;
                         // The softkey text is refreshed only while this form is active.
                         if (Activ && softkeyForm != null)
-                            ((NCTSoftKeyForm)softkeyForm).softkey.ChangeText();
+                            ((VELRETORSoftKeyForm)softkeyForm).softkey.ChangeText();
                     }
                     break;
 
@@ -388,7 +388,7 @@ namespace NCT200LogViewer
                     {
                         milog7.Checked = lViewerControl.VisibleDiagram;
                         if (softkeyForm != null && Activ)
-                            ((NCTSoftKeyForm)softkeyForm).softkey.ChangeText();
+                            ((VELRETORSoftKeyForm)softkeyForm).softkey.ChangeText();
                     }
                     break;
 

@@ -54,6 +54,8 @@ namespace NCTlib
 
         public VELRETORFormBase()
         {
+            // HMI windows are placed by their own code.
+            StartPosition = FormStartPosition.Manual;
             skeyAllMenu = new SoftKeyMenu();
             skeyAllMenu.ThisForm = this;
             skeyAllMenu.ActiveMenu = mainMenuVELRETOR;
