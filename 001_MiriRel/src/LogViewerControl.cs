@@ -126,6 +126,9 @@ namespace MiriRel
             fromOn = false;
             toOn = false;
             SetLines(MakeLines(texts, null), View.File);
+            // The file is read in the list: it takes the focus, and with it the mouse wheel (a file
+            // dialog closing leaves the focus nowhere).
+            list.Focus();
         }
 
         /// <summary>Writes the lines that pass the bounds, in file order, as UTF-16 with \r\n,
