@@ -8,29 +8,10 @@ using NCTlib;
 
 namespace CalraDor
 {
-    /// <summary>Orders folders by name or date, ascending when increase is set.</summary>
-    public class DirectoryComparer : IComparer
-    {
-        private SortByClass.SortBy sortBy;
-        private bool increase;
-
-        public DirectoryComparer(SortByClass.SortBy sortBy, bool increase)
-        {
-            this.sortBy = sortBy;
-            this.increase = increase;
-        }
-
-        public int Compare(object x, object y)
-        {
-            DirectoryInfo a = (DirectoryInfo)x, b = (DirectoryInfo)y;
-            int result = sortBy == SortByClass.SortBy.Date
-                ? a.LastWriteTime.CompareTo(b.LastWriteTime)
-                : string.Compare(a.Name, b.Name, StringComparison.OrdinalIgnoreCase);
-            return increase ? result : -result;
-        }
-    }
-
-    /// <summary>Orders files by name, size or date, ascending when increase is set.</summary>
+    /// <summary>
+    /// Orders files by name, size or date, ascending when increase is set; folders, which have
+    /// no size, by name or date.
+    /// </summary>
     public class FileComparer : IComparer
     {
         private SortByClass.SortBy sortBy;
@@ -44,11 +25,19 @@ namespace CalraDor
 
         public int Compare(object x, object y)
         {
-            FileInfo a = (FileInfo)x, b = (FileInfo)y;
-            int result = sortBy == SortByClass.SortBy.Size ? a.Length.CompareTo(b.Length)
+            FileSystemInfo a = (FileSystemInfo)x, b = (FileSystemInfo)y;
+            int result = sortBy == SortByClass.SortBy.Size && a is FileInfo ? ((FileInfo)a).Length.CompareTo(((FileInfo)b).Length)
                 : sortBy == SortByClass.SortBy.Date ? a.LastWriteTime.CompareTo(b.LastWriteTime)
                 : string.Compare(a.Name, b.Name, StringComparison.OrdinalIgnoreCase);
             return increase ? result : -result;
+        }
+    }
+
+    /// <summary>Orders folders by name or date, ascending when increase is set.</summary>
+    public class DirectoryComparer : FileComparer
+    {
+        public DirectoryComparer(SortByClass.SortBy sortBy, bool increase) : base(sortBy, increase)
+        {
         }
     }
 
