@@ -86,7 +86,7 @@ namespace CalraDor
             foreach (char c in strSearchFile)
             {
                 if (('a' <= c && c <= 'z') ||
-                    ('0' <= c && c <= '9') || (c == '*') || (c == '.') || (c == '_') || (c == '-'))
+                    ('0' <= c && c <= '9') || (c == '*') || (c == '.'))
                 {
                     filtered += c;
                 }

@@ -30,7 +30,7 @@ namespace CalraDor
             btnOk.Click += new EventHandler(btnOk_Click);
             btnCancel.Bounds = new Rectangle(168, 70, 140, 30);
             btnCancel.Text = ResourceMain.miCancel;
-            btnCancel.Click += delegate { DialogResult = DialogResult.Cancel; };
+            btnCancel.Click += new EventHandler(btnCancel_Click);
             ClientPanel.Controls.AddRange(new Control[] { labelRequest, textCode, btnOk, btnCancel });
 
             string request = "";
@@ -41,6 +41,11 @@ namespace CalraDor
         }
 
         /// <summary>Hands the code to the RT; anything but acceptance (a result above 0) refuses it.</summary>
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            DialogResult = DialogResult.Cancel;
+        }
+
         private void btnOk_Click(object sender, EventArgs e)
         {
             string code = textCode.Text;

@@ -5,89 +5,62 @@ using System.Windows.Forms;
 namespace CalraDor
 {
     /// <summary>
-    /// A colour scheme of the HMI with its bitmaps (null where a style has none). On its tab in the
-    /// settings dialog it shows a preview of itself.
+    /// A colour scheme of the HMI with its bitmaps (null where a style has none).
     /// </summary>
     public class Style : Control
     {
-        public Bitmap BmpButtonBack { get; set; }
-        public Bitmap BmpButtonClose { get; set; }
-        public Bitmap BmpButtonDis { get; set; }
-        public Bitmap BmpButtonEn { get; set; }
-        public Bitmap BmpButtonEnDis { get; set; }
-        public Bitmap BmpButtonEnter { get; set; }
-        public Bitmap BmpButtonEnterH { get; set; }
-        public Bitmap BmpButtonEsc { get; set; }
-        public Bitmap BmpButtonForward { get; set; }
-        public Bitmap BmpButtonOnOff { get; set; }
-        public Bitmap BmpButtonOnOffDis { get; set; }
-        public Bitmap BmpButtonSize { get; set; }
-        public Bitmap BmpCaption { get; set; }
-        public Bitmap KeyBackSpButton { get; set; }
-        public Bitmap KeyDownButton { get; set; }
-        public Bitmap KeyEnterButton { get; set; }
-        public Bitmap KeyLeftButton { get; set; }
-        public Bitmap KeyRightButton { get; set; }
-        public Bitmap KeyShiftButton { get; set; }
-        public Bitmap KeyUpButton { get; set; }
+        public Bitmap BmpButtonBack;
+        public Bitmap BmpButtonClose;
+        public Bitmap BmpButtonDis;
+        public Bitmap BmpButtonEn;
+        public Bitmap BmpButtonEnDis;
+        public Bitmap BmpButtonEnter;
+        public Bitmap BmpButtonEnterH;
+        public Bitmap BmpButtonEsc;
+        public Bitmap BmpButtonForward;
+        public Bitmap BmpButtonOnOff;
+        public Bitmap BmpButtonOnOffDis;
+        public Bitmap BmpButtonSize;
+        public Bitmap BmpCaption;
+        public Bitmap KeyBackSpButton;
+        public Bitmap KeyDownButton;
+        public Bitmap KeyEnterButton;
+        public Bitmap KeyLeftButton;
+        public Bitmap KeyRightButton;
+        public Bitmap KeyShiftButton;
+        public Bitmap KeyUpButton;
 
-        public Color ColorActiveBack { get; set; }
-        public Color ColorActiveBorder { get; set; }
-        public Color ColorActiveCaption { get; set; }
-        public Color ColorActiveCaptionText { get; set; }
-        public Color ColorActiveForm { get; set; }
-        public Color ColorActiveFormBorder { get; set; }
-        public Color ColorActiveText { get; set; }
-        public Color ColorAltHeaderBack { get; set; }
-        public Color ColorAlternateBack { get; set; }
-        public Color ColorComment { get; set; }
-        public Color ColorCommentSelect { get; set; }
-        public Color ColorEditBack { get; set; }
-        public Color ColorEditText { get; set; }
-        public Color ColorGraphBack { get; set; }
-        public Color ColorGraphNorm { get; set; }
-        public Color ColorGraphRapid { get; set; }
-        public Color ColorGraphThread { get; set; }
-        public Color ColorGraphX { get; set; }
-        public Color ColorGraphY { get; set; }
-        public Color ColorGraphZ { get; set; }
-        public Color ColorHeaderBack { get; set; }
-        public Color ColorHeaderBorder { get; set; }
-        public Color ColorHeaderText { get; set; }
-        public Color ColorInactiveBack { get; set; }
-        public Color ColorInactiveBorder { get; set; }
-        public Color ColorInactiveCaption { get; set; }
-        public Color ColorInactiveCaptionText { get; set; }
-        public Color ColorInactiveText { get; set; }
-        public Color ColorMenuSelect { get; set; }
-        public Color ColorSelectedBack { get; set; }
-        public Color ColorSelectedText { get; set; }
-
-        protected override void OnPaint(PaintEventArgs e)
-        {
-            Graphics g = e.Graphics;
-            g.Clear(ColorActiveForm);
-            Rectangle caption = new Rectangle(10, 10, Width - 20, 24);
-            using (Brush back = new SolidBrush(ColorActiveCaption), text = new SolidBrush(ColorActiveCaptionText))
-            {
-                g.FillRectangle(back, caption);
-                g.DrawString(Text, Font, text, caption.X + 4, caption.Y + 4);
-            }
-            Color[,] samples = { { ColorActiveBack, ColorActiveText }, { ColorSelectedBack, ColorSelectedText },
-                                 { ColorInactiveBack, ColorInactiveText }, { ColorEditBack, ColorEditText },
-                                 { ColorHeaderBack, ColorHeaderText } };
-            for (int i = 0; i < samples.GetLength(0); i++)
-            {
-                Rectangle r = new Rectangle(10 + i * 90, 50, 80, 30);
-                using (Brush back = new SolidBrush(samples[i, 0]), text = new SolidBrush(samples[i, 1]))
-                using (Pen border = new Pen(ColorActiveBorder))
-                {
-                    g.FillRectangle(back, r);
-                    g.DrawRectangle(border, r);
-                    g.DrawString("Abc", Font, text, r.X + 4, r.Y + 8);
-                }
-            }
-        }
+        public Color ColorActiveBack;
+        public Color ColorActiveBorder;
+        public Color ColorActiveCaption;
+        public Color ColorActiveCaptionText;
+        public Color ColorActiveForm;
+        public Color ColorActiveFormBorder;
+        public Color ColorActiveText;
+        public Color ColorAltHeaderBack;
+        public Color ColorAlternateBack;
+        public Color ColorComment;
+        public Color ColorCommentSelect;
+        public Color ColorEditBack;
+        public Color ColorEditText;
+        public Color ColorGraphBack;
+        public Color ColorGraphNorm;
+        public Color ColorGraphRapid;
+        public Color ColorGraphThread;
+        public Color ColorGraphX;
+        public Color ColorGraphY;
+        public Color ColorGraphZ;
+        public Color ColorHeaderBack;
+        public Color ColorHeaderBorder;
+        public Color ColorHeaderText;
+        public Color ColorInactiveBack;
+        public Color ColorInactiveBorder;
+        public Color ColorInactiveCaption;
+        public Color ColorInactiveCaptionText;
+        public Color ColorInactiveText;
+        public Color ColorMenuSelect;
+        public Color ColorSelectedBack;
+        public Color ColorSelectedText;
     }
 
     /// <summary>

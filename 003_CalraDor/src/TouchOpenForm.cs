@@ -94,7 +94,7 @@ namespace CalraDor
             btnOk.Click += new EventHandler(btnOk_Click);
             btnCancel.Bounds = new Rectangle(380, 3, 100, 30);
             btnCancel.Text = ResourceMain.miCancel;
-            btnCancel.Click += delegate { DialogResult = DialogResult.Cancel; };
+            btnCancel.Click += new EventHandler(btnCancel_Click);
             bottom.Controls.AddRange(new Control[] { textName, btnOk, btnCancel });
             ClientPanel.Controls.AddRange(new Control[] { TheListView, TheListView.theHeaderBar, bottom, labelFolder });
             TextTempFile = fileName;
@@ -161,6 +161,11 @@ namespace CalraDor
             }
             else
                 btnOk_Click(sender, e);
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            DialogResult = DialogResult.Cancel;
         }
 
         private void btnOk_Click(object sender, EventArgs e)

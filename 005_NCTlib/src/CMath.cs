@@ -12,7 +12,7 @@ namespace NCTlib
             {
             }
 
-            public int IntNumber { get; set; }
+            public int IntNumber;
 
             public bool this[int bit]
             {

@@ -45,7 +45,7 @@ namespace NCTlib
         public static int NumberOfSubWorkOffset = 1;
 
         /// <summary>Set once the RT has been initialised.</summary>
-        public static bool RT_OK { get; set; }
+        public static bool RT_OK;
 
         /// <summary>The program's arguments, joined by spaces.</summary>
         public static string HMIProgArguments = "";

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -31,7 +32,9 @@ namespace NCTlib
         {
             public void Add(string text)
             {
-                Add(new SubItem { Text = text });
+                SubItem item = new SubItem();
+                item.Text = text;
+                Add(item);
             }
         }
 
@@ -54,7 +57,7 @@ namespace NCTlib
             public int Width = 80;
             public CellType CellType = CellType.Text;
             /// <summary>The choices of a ComboBox cell: off and on.</summary>
-            public List<string> ComboItems = new List<string> { "0", "1" };
+            public List<string> ComboItems = new List<string>(new string[] { "0", "1" });
         }
 
         private DataGridView grid = new DataGridView();
@@ -81,9 +84,9 @@ namespace NCTlib
             grid.AllowUserToDeleteRows = false;
             grid.RowHeadersVisible = false;
             grid.CellValueChanged += new DataGridViewCellEventHandler(grid_CellValueChanged);
-            grid.CurrentCellDirtyStateChanged += delegate { grid.CommitEdit(DataGridViewDataErrorContexts.Commit); };
-            grid.KeyDown += delegate (object sender, KeyEventArgs e) { OnKeyDown(e); };
-            grid.KeyUp += delegate (object sender, KeyEventArgs e) { OnKeyUp(e); };
+            grid.CurrentCellDirtyStateChanged += new EventHandler(grid_CurrentCellDirtyStateChanged);
+            grid.KeyDown += new KeyEventHandler(grid_KeyDown);
+            grid.KeyUp += new KeyEventHandler(grid_KeyUp);
             Controls.Add(grid);
         }
 
@@ -159,6 +162,21 @@ namespace NCTlib
                 for (int col = 0; col < Items[row].SubItems.Count && col < grid.Columns.Count; col++)
                     grid.Rows[row].Cells[col].Value = Items[row].SubItems[col].Text;
             filling = false;
+        }
+
+        private void grid_CurrentCellDirtyStateChanged(object sender, EventArgs e)
+        {
+            grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
+        }
+
+        private void grid_KeyDown(object sender, KeyEventArgs e)
+        {
+            OnKeyDown(e);
+        }
+
+        private void grid_KeyUp(object sender, KeyEventArgs e)
+        {
+            OnKeyUp(e);
         }
 
         private void grid_CellValueChanged(object sender, DataGridViewCellEventArgs e)

@@ -62,7 +62,11 @@ namespace NCTlib
         }
 
         /// <summary>Set once the form is disposed.</summary>
-        public bool DisposedForm { get; private set; }
+        public bool DisposedForm
+        {
+            get { return disposedForm; }
+        }
+        private bool disposedForm;
 
         public void SetFormProperties(int index, string value)
         {
@@ -82,7 +86,7 @@ namespace NCTlib
 
         protected override void Dispose(bool disposing)
         {
-            DisposedForm = true;
+            disposedForm = true;
             base.Dispose(disposing);
         }
     }
@@ -134,7 +138,11 @@ namespace NCTlib
         }
 
         /// <summary>True while the form is the active window.</summary>
-        public bool Activ { get; private set; }
+        public bool Activ
+        {
+            get { return activ; }
+        }
+        private bool activ;
 
         /// <summary>True while the form is being built.</summary>
         public bool GetInitializeRunning
@@ -182,13 +190,13 @@ namespace NCTlib
 
         protected override void OnActivated(EventArgs e)
         {
-            Activ = true;
+            activ = true;
             base.OnActivated(e);
         }
 
         protected override void OnDeactivate(EventArgs e)
         {
-            Activ = false;
+            activ = false;
             base.OnDeactivate(e);
         }
 

@@ -27,12 +27,18 @@ namespace NCTlib
                         key.Appearance = Appearance.Button;
                         key.AutoCheck = false;
                         key.Tag = item;
-                        key.Click += delegate { ((MenuItem)key.Tag).PerformClick(); ChangeText(); };
+                        key.Click += new EventHandler(key_Click);
                         Controls.Add(key);
                     }
                 ChangeText();
                 OnResize(EventArgs.Empty);
             }
+        }
+
+        private void key_Click(object sender, EventArgs e)
+        {
+            ((MenuItem)((Control)sender).Tag).PerformClick();
+            ChangeText();
         }
 
         /// <summary>Shows the items' current texts and check marks.</summary>

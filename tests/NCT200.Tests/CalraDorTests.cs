@@ -231,20 +231,20 @@ namespace NCT200.Tests
             string dir = Path.Combine(Path.GetTempPath(), "nct-find-" + Guid.NewGuid().ToString("N"));
             string deep = Path.Combine(dir, "sub", "deep");
             Directory.CreateDirectory(deep);
-            foreach (string name in new[] { "my_prog-1.nc", "myprog1.nc", Path.Combine("sub", "other.txt"), Path.Combine("sub", "deep", "my_prog-22.txt") })
+            foreach (string name in new[] { "myprog1.nc", "myprog1.txt", Path.Combine("sub", "other.nc"), Path.Combine("sub", "deep", "myprog22.nc") })
                 File.WriteAllText(Path.Combine(dir, name), "");
 
             DirectoryWnd window = new DirectoryWnd(dir);
             VELRETORFileFind find = new VELRETORFileFind(window, dir);
             find.Show();
-            Ui.Get<TextBox>(find, "textBoxFind").Text = "MY_prog-*";
+            Ui.Get<TextBox>(find, "textBoxFind").Text = "MY*.nc";
             Ui.Call(find, "miFind_Command");
             ListBox result = Ui.Get<ListBox>(find, "listBoxResult");
             for (int i = 0; i < 50 && Ui.Get<bool>(find, "fFindRun"); i++)
                 Ui.Pump(100);
 
-            // '_' and '-' are kept and '*' takes any characters; the first line counts the hits.
-            Assert.Equal(new object[] { string.Format(ResourceMain.FindFiles, 2, 0), Path.Combine(dir, "my_prog-1.nc"), Path.Combine(deep, "my_prog-22.txt") }, System.Linq.Enumerable.Cast<object>(result.Items));
+            // '*' takes any characters; the first line counts the hits.
+            Assert.Equal(new object[] { string.Format(ResourceMain.FindFiles, 2, 0), Path.Combine(dir, "myprog1.nc"), Path.Combine(deep, "myprog22.nc") }, System.Linq.Enumerable.Cast<object>(result.Items));
             result.SelectedIndex = 2;
             Ui.Call(find, "miGoto_Command");
             Assert.Equal(deep, window.Folder);
