@@ -18,16 +18,18 @@ namespace MiriRel
         private const string TimeFormat = "yyyy.MM.dd HH:mm:ss.ffff";
         private const string FieldFormat = "yyyy.MM.dd HH:mm:ss";
         private static readonly string[] Breaks = { "\r\n", "\n", "\r" };
+        /// <summary>A line's Key, or a field's value, that holds no time.</summary>
+        private static readonly DateTime NoTime = DateTime.MinValue;
 
         /// <summary>
         /// A line as read. Key is its own time; a line without one (a path, the rest of a
         /// multi-line text) takes the time of the last timed line before it, or with none before
-        /// it the first one after it; without any it has no Key and passes every bound.
+        /// it the first one after it; without any its Key is NoTime and it passes every bound.
         /// </summary>
         private sealed class Line
         {
             public string Text;
-            public DateTime? Key;
+            public DateTime Key;
 
             public override string ToString()
             {
@@ -60,8 +62,8 @@ namespace MiriRel
         private bool toOn;
         private bool newestFirst;
         private bool diagramOn;
-        private DateTime? fromTime;
-        private DateTime? toTime;
+        private DateTime fromTime = NoTime;
+        private DateTime toTime = NoTime;
         private Form parentForm;
         private Color styleBack = SystemColors.Window;
         private Color styleFore = SystemColors.WindowText;
@@ -72,10 +74,10 @@ namespace MiriRel
             labelTo.BorderStyle = BorderStyle.FixedSingle;
             labelFrom.TextAlign = ContentAlignment.MiddleCenter;
             labelTo.TextAlign = ContentAlignment.MiddleCenter;
-            labelFrom.Click += (s, e) => RaiseItemsClick(1, false);
-            labelFrom.DoubleClick += (s, e) => RaiseItemsClick(1, true);
-            labelTo.Click += (s, e) => RaiseItemsClick(2, false);
-            labelTo.DoubleClick += (s, e) => RaiseItemsClick(2, true);
+            labelFrom.Click += new EventHandler(labelFrom_Click);
+            labelFrom.DoubleClick += new EventHandler(labelFrom_DoubleClick);
+            labelTo.Click += new EventHandler(labelTo_Click);
+            labelTo.DoubleClick += new EventHandler(labelTo_DoubleClick);
             header.Dock = DockStyle.Top;
             header.Controls.Add(labelFrom);
             header.Controls.Add(labelTo);
@@ -86,13 +88,9 @@ namespace MiriRel
 
             diagram.Dock = DockStyle.Fill;
             diagram.Visible = false;
-            diagram.Paint += DiagramPaint;
-            diagram.Resize += (s, e) => diagram.Invalidate();
-            diagram.Click += (s, e) =>
-            {
-                ShowDiagram(false);
-                RaiseItemsClick(3, false);
-            };
+            diagram.Paint += new PaintEventHandler(DiagramPaint);
+            diagram.Resize += new EventHandler(diagram_Resize);
+            diagram.Click += new EventHandler(diagram_Click);
 
             // The header is added last, so it docks first and the list or diagram fills the rest.
             Controls.Add(list);
@@ -118,14 +116,19 @@ namespace MiriRel
             {
                 texts = ReadLines(path);
             }
-            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
+            catch (IOException ex)
             {
-                NCTlib.VELRETORMessageBox.Show(parentForm ?? FindForm(), ex.Message);
+                ShowError(ex);
+                return;
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                ShowError(ex);
                 return;
             }
             fromOn = false;
             toOn = false;
-            SetLines(MakeLines(texts, null), View.File);
+            SetLines(MakeLines(texts, NoTime), View.File);
             // The file is read in the list: it takes the focus, and with it the mouse wheel (a file
             // dialog closing leaves the focus nowhere).
             list.Focus();
@@ -148,17 +151,29 @@ namespace MiriRel
                     }
                 }
             }
-            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
+            catch (IOException ex)
             {
-                NCTlib.VELRETORMessageBox.Show(parentForm ?? FindForm(), ex.Message);
+                ShowError(ex);
             }
+            catch (UnauthorizedAccessException ex)
+            {
+                ShowError(ex);
+            }
+        }
+
+        private void ShowError(Exception ex)
+        {
+            NCTlib.VELRETORMessageBox.Show(parentForm != null ? parentForm : FindForm(), ex.Message);
         }
 
         /// <summary>Shows the lines CMessages wrote to the file it has open, and takes live lines.</summary>
         public void GetStateCurrent()
         {
-            SetLines(MakeLines(CMessages.LogList.ToArray(), null), View.Current);
-            EventSetCurrentLine?.Invoke(this, EventArgs.Empty);
+            SetLines(MakeLines(CMessages.LogList.ToArray(), NoTime), View.Current);
+            if (EventSetCurrentLine != null)
+            {
+                EventSetCurrentLine(this, EventArgs.Empty);
+            }
         }
 
         /// <summary>Shows every log file, oldest first, then the open one; takes live lines.</summary>
@@ -171,9 +186,15 @@ namespace MiriRel
         /// fields' values (an empty field does not bound).</summary>
         public void GetStateFromTo()
         {
-            DateTime? from = fromTime;
-            DateTime? to = toTime;
-            SetLines(ReadAll().FindAll(l => InRange(l, from, to)), View.FromTo);
+            List<Line> inRange = new List<Line>();
+            foreach (Line l in ReadAll())
+            {
+                if (InRange(l, fromTime, toTime))
+                {
+                    inRange.Add(l);
+                }
+            }
+            SetLines(inRange, View.FromTo);
         }
 
         /// <summary>Reset: no bound, the current view.</summary>
@@ -205,7 +226,7 @@ namespace MiriRel
             }
             int rows = list.ClientSize.Height / Math.Max(1, list.ItemHeight);
             bool atEnd = list.TopIndex + rows >= list.Items.Count;
-            foreach (Line l in MakeLines(new[] { line }, lines.Count > 0 ? lines[lines.Count - 1].Key : null))
+            foreach (Line l in MakeLines(new string[] { line }, lines.Count > 0 ? lines[lines.Count - 1].Key : NoTime))
             {
                 lines.Add(l);
                 if (!Passes(l))
@@ -230,7 +251,7 @@ namespace MiriRel
 
         /// <summary>Flag kept by the hosts: true while they are subscribed to
         /// CMessages.EventNewCurrentLine.</summary>
-        public bool SetrefreshLine { get; set; }
+        public bool SetrefreshLine;
 
         /// <summary>false: file order, newest at the bottom; true: newest first.</summary>
         public void SetDateOrder(bool newestFirst)
@@ -267,12 +288,15 @@ namespace MiriRel
                 {
                     texts.AddRange(ReadLines(file));
                 }
-                catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
+                catch (IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
                 {
                 }
             }
             texts.AddRange(CMessages.LogList.ToArray());
-            return MakeLines(texts, null);
+            return MakeLines(texts, NoTime);
         }
 
         private static bool SamePath(string a, string b)
@@ -294,7 +318,7 @@ namespace MiriRel
             return texts;
         }
 
-        private static List<Line> MakeLines(IEnumerable<string> texts, DateTime? last)
+        private static List<Line> MakeLines(IEnumerable<string> texts, DateTime last)
         {
             List<Line> result = new List<Line>();
             foreach (string s in texts)
@@ -307,15 +331,26 @@ namespace MiriRel
                     {
                         last = time;
                     }
-                    result.Add(new Line { Text = t, Key = last });
+                    Line l = new Line();
+                    l.Text = t;
+                    l.Key = last;
+                    result.Add(l);
                 }
             }
             // Lines before the first timed one (the errors CMessages writes at a file's top) take
             // its time.
-            Line first = result.Find(l => l.Key.HasValue);
-            for (int i = 0; first != null && !result[i].Key.HasValue; i++)
+            DateTime first = NoTime;
+            foreach (Line l in result)
             {
-                result[i].Key = first.Key;
+                if (l.Key != NoTime)
+                {
+                    first = l.Key;
+                    break;
+                }
+            }
+            for (int i = 0; i < result.Count && result[i].Key == NoTime; i++)
+            {
+                result[i].Key = first;
             }
             return result;
         }
@@ -328,15 +363,26 @@ namespace MiriRel
             // GetStateFromTo the fields keep the range that was asked for.
             if (newView != View.FromTo)
             {
-                Line first = lines.Find(l => l.Key.HasValue);
-                Line last = lines.FindLast(l => l.Key.HasValue);
+                DateTime first = NoTime;
+                DateTime last = NoTime;
+                foreach (Line l in lines)
+                {
+                    if (l.Key != NoTime)
+                    {
+                        if (first == NoTime)
+                        {
+                            first = l.Key;
+                        }
+                        last = l.Key;
+                    }
+                }
                 if (!fromOn)
                 {
-                    fromTime = first == null ? (DateTime?)null : first.Key;
+                    fromTime = first;
                 }
                 if (!toOn)
                 {
-                    toTime = last == null ? (DateTime?)null : last.Key;
+                    toTime = last;
                 }
             }
             Refill();
@@ -347,7 +393,7 @@ namespace MiriRel
         private void Refill()
         {
             Line selected = list.SelectedItem as Line;
-            List<Line> shown = lines.FindAll(Passes);
+            List<Line> shown = lines.FindAll(new Predicate<Line>(Passes));
             if (newestFirst)
             {
                 shown.Reverse();
@@ -371,13 +417,14 @@ namespace MiriRel
 
         private bool Passes(Line l)
         {
-            return InRange(l, fromOn ? fromTime : null, toOn ? toTime : null);
+            return InRange(l, fromOn ? fromTime : NoTime, toOn ? toTime : NoTime);
         }
 
-        private static bool InRange(Line l, DateTime? from, DateTime? to)
+        /// <summary>NoTime as a bound does not bound.</summary>
+        private static bool InRange(Line l, DateTime from, DateTime to)
         {
-            return !l.Key.HasValue
-                || ((!from.HasValue || l.Key.Value >= from.Value) && (!to.HasValue || l.Key.Value <= to.Value));
+            return l.Key == NoTime
+                || ((from == NoTime || l.Key >= from) && (to == NoTime || l.Key <= to));
         }
         #endregion
 
@@ -418,7 +465,7 @@ namespace MiriRel
         private void SetBound(bool from, bool on)
         {
             Line selected = list.SelectedItem as Line;
-            if (on && selected != null && selected.Key.HasValue)
+            if (on && selected != null && selected.Key != NoTime)
             {
                 if (from)
                 {
@@ -442,8 +489,8 @@ namespace MiriRel
 
         private void ShowFields()
         {
-            labelFrom.Text = fromTime.HasValue ? fromTime.Value.ToString(FieldFormat, CultureInfo.InvariantCulture) : "";
-            labelTo.Text = toTime.HasValue ? toTime.Value.ToString(FieldFormat, CultureInfo.InvariantCulture) : "";
+            labelFrom.Text = fromTime != NoTime ? fromTime.ToString(FieldFormat, CultureInfo.InvariantCulture) : "";
+            labelTo.Text = toTime != NoTime ? toTime.ToString(FieldFormat, CultureInfo.InvariantCulture) : "";
             labelFrom.BackColor = fromOn ? SystemColors.Highlight : styleBack;
             labelFrom.ForeColor = fromOn ? SystemColors.HighlightText : styleFore;
             labelTo.BackColor = toOn ? SystemColors.Highlight : styleBack;
@@ -452,7 +499,30 @@ namespace MiriRel
 
         private void RaiseItemsClick(int senderInd, bool dclick)
         {
-            EventItemsClick?.Invoke(senderInd, dclick, EventArgs.Empty);
+            if (EventItemsClick != null)
+            {
+                EventItemsClick(senderInd, dclick, EventArgs.Empty);
+            }
+        }
+
+        private void labelFrom_Click(object sender, EventArgs e)
+        {
+            RaiseItemsClick(1, false);
+        }
+
+        private void labelFrom_DoubleClick(object sender, EventArgs e)
+        {
+            RaiseItemsClick(1, true);
+        }
+
+        private void labelTo_Click(object sender, EventArgs e)
+        {
+            RaiseItemsClick(2, false);
+        }
+
+        private void labelTo_DoubleClick(object sender, EventArgs e)
+        {
+            RaiseItemsClick(2, true);
         }
         #endregion
 
@@ -505,6 +575,17 @@ namespace MiriRel
             diagram.Invalidate();
         }
 
+        private void diagram_Resize(object sender, EventArgs e)
+        {
+            diagram.Invalidate();
+        }
+
+        private void diagram_Click(object sender, EventArgs e)
+        {
+            ShowDiagram(false);
+            RaiseItemsClick(3, false);
+        }
+
         /// <summary>Bars of the shown lines counted per time slot between the first and the last
         /// time, with the largest count at the top left and the two times below.</summary>
         private void DiagramPaint(object sender, PaintEventArgs e)
@@ -512,9 +593,9 @@ namespace MiriRel
             List<DateTime> times = new List<DateTime>();
             foreach (Line l in list.Items)
             {
-                if (l.Key.HasValue)
+                if (l.Key != NoTime)
                 {
-                    times.Add(l.Key.Value);
+                    times.Add(l.Key);
                 }
             }
             int fh = Font.Height;
