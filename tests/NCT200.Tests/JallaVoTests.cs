@@ -187,6 +187,19 @@ namespace NCT200.Tests
         }
 
         [Fact]
+        public void NcVariableByNameComesBackAndTheProcessLivesOn()
+        {
+            // A read by index first leaves its reply (index 1 at the name's place) in the client's buffer.
+            double value = 3.25;
+            Assert.Equal(2, rt.Calls(() =>
+            {
+                Assert.Equal(0, RtInterface.Variable.GetVariable500_Value(1, 0, ref value));
+                Assert.Equal(0, RtInterface.Variable.GetVariableAll_Value("#_TOOL_NR", 0, ref value));
+            }));
+            Assert.Equal(3.25, value);
+        }
+
+        [Fact]
         public void WorkAndToolOffsetsAndTools()
         {
             double work = 10, tool = 100;
@@ -201,6 +214,15 @@ namespace NCT200.Tests
             }));
             Assert.Equal(10, work);
             Assert.Equal(100, tool);
+        }
+
+        [Fact]
+        public void ToolFeedRateComesFromTheReply()
+        {
+            // The reply holds the request's oFeed, 0.
+            double feed = 2.5;
+            Assert.False(RtInterface.RtTool.getToolRow_FeedRate(3, ref feed));
+            Assert.Equal(0, feed);
         }
 
         [Fact]

@@ -1487,6 +1487,7 @@ namespace JallaVo.ZalvaRen
 			localVar.Init ();
 			 localVar.n_Data = n;
 			if(NCTrtClient.Client.TransferData(ref localVar )) {
+			oFeed = localVar.oFeed;
 				return localVar.Return_Data;
 			} else{ return false;}
 			}

@@ -175,15 +175,15 @@ namespace JallaVo.ZalvaRen
         }  // _in: Index_Data, Level_Data, ChIndex_Data; _out: Value_Data
 
         /// <summary>
-        /// Name_Data has no MarshalAs attribute, so it is not marshalled as an inline fixed-length
-        /// buffer the way the ByValTStr fields in the later structs are. Keep this in mind before
-        /// changing its declared length or its position.
+        /// Name_Data is marshalled as an inline buffer of 512 characters (ByValTStr), the 1024
+        /// bytes its header declares, like the ByValTStr fields in the later structs.
         /// </summary>
         [StructLayout(LayoutKind.Sequential, Pack = 0, CharSet = CharSet.Unicode)]
         private struct s_2019  // M_GetVariableAll_Value
         {
             public sBuffData MethodID;
             public sParData Name_Head;      //input parameters
+            [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 512)]
             public string Name_Data;
             public sParData ChIndex_Head;
             public int ChIndex_Data;
