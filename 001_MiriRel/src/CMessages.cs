@@ -615,7 +615,7 @@ namespace MiriRel
                             Int32 g = Convert.ToInt32(gs);
                             Int32 n = Convert.ToInt32(ns);
                             Int32 i = Convert.ToInt32(is1);
-                            SetMsgFromCSharp(4, g, n, i, 0, 0, 0.0, "");
+                            SetMsgFromCSharp(4, g, n, i, CMessages.MessageListByNumber[sMessageKey].Ch, 0, 0.0, "");
                         }
                         catch
                         {

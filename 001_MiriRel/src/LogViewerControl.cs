@@ -165,6 +165,7 @@ namespace MiriRel
         public void GetStateAll()
         {
             SetLines(ReadAll(), View.All);
+            if (EventSetCurrentLine != null) { EventSetCurrentLine(this, EventArgs.Empty); }
         }
 
         /// <summary>Shows the lines of all log files whose time lies between the From and To

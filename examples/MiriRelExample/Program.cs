@@ -12,7 +12,7 @@ using NCTlib;
 
 namespace MiriRelExample
 {
-    static class Program
+    public static class Program
     {
         [STAThread]
         static void Main(string[] args)
@@ -26,12 +26,18 @@ namespace MiriRelExample
             Run();
         }
 
+        /// <summary>The join of the parts' message event to CMessages. CMessages knows types 0-4; any
+        /// other (StyleForm's caught errors come with 9) is logged as a plain message, type 0.</summary>
+        public static void SetMsg(uint type, uint group, uint number, int channel, string text)
+        {
+            CMessages.SetMsgFromCSharp(type > 4 ? 0 : (int)type, (int)group, (int)number, 0, channel, 0, 0, text);
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         static void Run()
         {
             // Messages from every part go to CMessages, which keeps the active ones and logs them.
-            VELRETOREventClass.EventSetMsgFromCSharp += (type, group, number, channel, text) =>
-                CMessages.SetMsgFromCSharp((int)type, (int)group, (int)number, 0, channel, 0, 0, text);
+            VELRETOREventClass.EventSetMsgFromCSharp += SetMsg;
             CMessages.EventNewMessage += (code, e) => Console.WriteLine("active message " + code);
             Console.WriteLine("RT " + (NCTrtClient.Client.Init_Tcp() ? "connected" : "not reachable") + ", logs in " + Config.PathLogs);
 

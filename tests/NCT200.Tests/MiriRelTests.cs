@@ -123,6 +123,36 @@ namespace NCT200.Tests
         }
 
         [Fact]
+        public void ClearMessageResetsAMessageOnItsChannel()
+        {
+            CMessages.SetMsgFromCSharp(3, 9, 201, 0, 2, 0, 0, "on channel 2");
+            CMessages.ClearMessage("02920100", true);
+            Assert.Empty(CMessages.MessageListByNumber);
+            Assert.EndsWith(" 02920100  " + Text("Message_reset") + "\r\n", logged.Last());
+        }
+
+        [Fact]
+        public void StyleFormErrorsAreLoggedThroughTheExamplesJoin()
+        {
+            VELRETOREventClass.EventSetMsgFromCSharp += MiriRelExample.Program.SetMsg;
+            StyleForm sf = new StyleForm();
+            try
+            {
+                sf.Show();
+                Ui.Get<TabControl>(sf, "SettingsTab").SelectedTab = Ui.Get<TabPage>(sf, "IPPage");
+                Ui.Get<NumericTextBox>(sf, "textBoxIP").Text = "not-an-ip";
+                string box = Ui.Boxes(() => Ui.Click(Ui.Get<Btn>(sf, "btnGetIP"))).Single();
+                CMessages.LogFileClose();
+                Assert.EndsWith(" 00990200 " + box + " ", Lines(Assert.Single(Directory.GetFiles(logs, "*.log"))).Last());
+            }
+            finally
+            {
+                VELRETOREventClass.EventSetMsgFromCSharp -= MiriRelExample.Program.SetMsg;
+                sf.CloseItReally();
+            }
+        }
+
+        [Fact]
         public void MessagesFromTheRtArePolled()
         {
             // The stand-in sends the request back: the RT is asked, and reports no message.
@@ -217,6 +247,19 @@ namespace NCT200.Tests
             item("milogexport").PerformClick();
             save.Dispose();
             Assert.Equal(3, Lines(export).Length);
+            flog.CloseItReally();
+        }
+
+        [Fact]
+        public void LogWindowTakesLiveLinesInViewAllAfterFromTo()
+        {
+            FLog flog = new FLog();
+            flog.Show();
+            ListBox list = Ui.Get<ListBox>(Ui.Get<LogViewerControl>(flog, "logViewerControl"), "list");
+            Ui.Get<VelretorMenuItem>(flog, "milogdtod").PerformClick();
+            Ui.Get<VelretorMenuItem>(flog, "milogvall").PerformClick();
+            CMessages.SetMsgFromCSharp(0, 9, 902, 0, 0, 0, 0, "later");
+            Assert.EndsWith(" later ", Assert.Single(list.Items.Cast<object>()).ToString());
             flog.CloseItReally();
         }
 
