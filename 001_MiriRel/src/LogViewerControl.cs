@@ -46,7 +46,7 @@ namespace MiriRel
         /// itself; 4 the diagram's visibility differs from what was asked.</summary>
         public event EventItemsClickDelegate EventItemsClick;
 
-        /// <summary>Raised when the control enters the current view: the host subscribes to
+        /// <summary>Raised when the control enters the current or the all view: the host subscribes to
         /// CMessages.EventNewCurrentLine and passes the lines to SetNewCurrentLine.</summary>
         public event EventHandler EventSetCurrentLine;
 
@@ -180,7 +180,10 @@ namespace MiriRel
         public void GetStateAll()
         {
             SetLines(ReadAll(), View.All);
-            if (EventSetCurrentLine != null) { EventSetCurrentLine(this, EventArgs.Empty); }
+            if (EventSetCurrentLine != null)
+            {
+                EventSetCurrentLine(this, EventArgs.Empty);
+            }
         }
 
         /// <summary>Shows the lines of all log files whose time lies between the From and To

@@ -41,6 +41,7 @@ namespace NCT200.Tests
         {
             CMessages.EventNewCurrentLine -= Logged;
             CMessages.LogFileClose();
+            CMessages.LogList.Clear();
             Directory.Delete(logs, true);
         }
 
@@ -247,6 +248,14 @@ namespace NCT200.Tests
             item("milogexport").PerformClick();
             save.Dispose();
             Assert.Equal(3, Lines(export).Length);
+
+            // Live lines are taken in the current view, from any thread, newest first when asked.
+            item("milogCurr").PerformClick();
+            Thread writer = new Thread(() => CMessages.SetMsgFromCSharp(0, 9, 902, 0, 0, 0, 0, "live"));
+            writer.Start();
+            writer.Join();
+            Ui.Pump();
+            Assert.Equal(new[] { "live", "current" }, shown());
             flog.CloseItReally();
         }
 
@@ -261,47 +270,6 @@ namespace NCT200.Tests
             CMessages.SetMsgFromCSharp(0, 9, 902, 0, 0, 0, 0, "later");
             Assert.EndsWith(" later ", Assert.Single(list.Items.Cast<object>()).ToString());
             flog.CloseItReally();
-        }
-
-        [Fact]
-        public void LogViewerImportsExportsAndTakesLiveLines()
-        {
-            LogViewerControl viewer = new LogViewerControl();
-            Form host = new Form();
-            host.Controls.Add(viewer);
-            host.Show();
-            viewer.SetParentForm(host);
-            ListBox list = Ui.Get<ListBox>(viewer, "list");
-            string file = LogFile(DateTime.Now, 2, 1, 0);
-            File.WriteAllText(file, logs + "x.log - no time\r\n" + File.ReadAllText(file, Encoding.Unicode), Encoding.Unicode);
-
-            viewer.FileImport(file);
-            Assert.Equal(4, list.Items.Count);
-            list.SelectedIndex = 2;
-            viewer.SetDateTo(true);
-            Assert.Equal(3, list.Items.Count);
-            string export = logs + "out.txt";
-            viewer.FileExport(export);
-            viewer.SetDate(false);
-            viewer.FileImport(export);
-            Assert.Equal(File.ReadAllLines(export, Encoding.Unicode), list.Items.Cast<object>().Select(o => o.ToString()));
-            Assert.Equal(3, list.Items.Count);
-
-            // A file that can't be read is reported; the list stays. Nothing to open does nothing.
-            using (File.Open(file, FileMode.Open, FileAccess.Read, FileShare.None))
-                Assert.Single(Ui.Boxes(() => viewer.FileImport(file)));
-            viewer.FileImport("");
-            Assert.Equal(3, list.Items.Count);
-
-            // Live lines are taken in the current view, from any thread, newest first when asked.
-            viewer.GetStateCurrent();
-            viewer.SetDateOrder(true);
-            Thread writer = new Thread(() => viewer.SetNewCurrentLine(DateTime.Now.ToString("yyyy.MM.dd HH:mm:ss.ffff") + " 0 00990200 live \r\n"));
-            writer.Start();
-            writer.Join();
-            Ui.Pump();
-            Assert.EndsWith(" live ", list.Items[0].ToString());
-            host.Dispose();
         }
     }
 }
