@@ -845,9 +845,9 @@ strDummy);
                     int iPos = 0;
                     try
                     {
-                        // The free byte count is cut to int, which is exact only under 2 GB. iPos
+                        // The free and the store's bytes are counted in long: int wraps past 2 GB. iPos
                         // records the last completed step, for the log entry if this throws.
-                        int c_nMemFreeKb = ((int)lpTotalNumberOfFreeBytes);
+                        long c_nMemFreeKb = ((long)lpTotalNumberOfFreeBytes);
                         c_nMemFreeP = (float)(iStorePages + iRamPage) * iPageSize;
                         iPos = 1;
                         if (c_nMemFreeP != 0)
@@ -855,7 +855,7 @@ strDummy);
                             // Fraction of all memory that the store uses beyond its free bytes.
                             // This is scaled to the bar width minus 20 pixels of margin, leaving
                             // 10 at each side.
-                            c_nMemFreeP = (iStorePages * iPageSize - c_nMemFreeKb) / c_nMemFreeP;
+                            c_nMemFreeP = ((long)iStorePages * iPageSize - c_nMemFreeKb) / c_nMemFreeP;
 
                         }
                         iPos = 2;
@@ -863,7 +863,7 @@ strDummy);
                         iPos = 3;
                         c_nMemFreeKb = Convert.ToInt32(c_nMemFreeP);
                         iPos = 4;
-                        labelMemSizeSt.Bounds = new Rectangle(trackMem.Location.X + 10, labelMemSizeSt.Top, c_nMemFreeKb, 10);
+                        labelMemSizeSt.Bounds = new Rectangle(trackMem.Location.X + 10, labelMemSizeSt.Top, (int)c_nMemFreeKb, 10);
                     }
                     catch(Exception err)
                     {
@@ -879,7 +879,7 @@ strDummy);
                     }
                     labelMemInfo.Text += (lpTotalNumberOfFreeBytes >> 10).ToString("N0", numberInfo) + "KB";
                     labelMemInfo.Text += "\r\nIn use:  ";
-                    labelMemInfo.Text += ((iStorePages * iPageSize - (int)lpTotalNumberOfFreeBytes) / 1024).ToString("N0", numberInfo) + "KB";
+                    labelMemInfo.Text += (((long)iStorePages * iPageSize - (long)lpTotalNumberOfFreeBytes) / 1024).ToString("N0", numberInfo) + "KB";
 		    	}
 		    	else
 		    	{

@@ -141,7 +141,7 @@ namespace CalraDor
                 textName.Text = TheListView.SelectedItems[0].Text + TheListView.SelectedItems[0].SubItems[1].Text;
         }
 
-        /// <summary>".." goes up, a folder "[name]" is opened, a file is chosen.</summary>
+        /// <summary>".." goes up (at the root it stays), a folder "[name]" is opened, a file is chosen.</summary>
         private void TheListView_DoubleClick(object sender, EventArgs e)
         {
             if (TheListView.SelectedItems.Count != 1)
@@ -149,7 +149,7 @@ namespace CalraDor
             ListViewItem item = TheListView.SelectedItems[0];
             if (item.Text == TextFolderStr)
             {
-                DirectoryInfo parent = Directory.GetParent(folder.TrimEnd('\\', '/'));
+                DirectoryInfo parent = new DirectoryInfo(folder).Parent;
                 TextPrevDir = Path.GetFileName(folder.TrimEnd('\\', '/'));
                 if (parent != null)
                     LoadFolder(parent.FullName);

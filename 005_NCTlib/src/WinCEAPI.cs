@@ -5,13 +5,15 @@ using System.IO;
 using System.Net;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
+using System.Runtime.InteropServices;
 using System.Text;
 using System.Windows.Forms;
 
 namespace NCTlib
 {
     /// <summary>
-    /// The system calls the HMI uses, done in managed code so that they work on every platform.
+    /// The system calls the HMI uses, done in managed code so that they work on every platform
+    /// (only the store, which Mono's DriveInfo can't measure, asks libc).
     /// None of them throws: what the system can't tell comes back empty. The sound output is a
     /// device: its volume is a plain stand-in, kept in memory.
     /// </summary>
@@ -26,6 +28,16 @@ namespace NCTlib
         public const uint HKEY_LOCAL_MACHINE = 0x80000002;
 
         private const int CB_SETDROPPEDWIDTH = 0x160;
+
+        /// <summary>The file store held in RAM, "\\" on the controller: its size and its free bytes are both measured here.</summary>
+        private const string StoreFolder = "/dev/shm";
+
+        /// <summary>
+        /// libc's statvfs, 64-bit layout: f_bsize, f_frsize, f_blocks, f_bfree, f_bavail, ... Mono's
+        /// DriveInfo knows no tmpfs and would measure the root disk in the store's place.
+        /// </summary>
+        [DllImport("libc", SetLastError = true)]
+        private static extern int statvfs(string path, [Out] ulong[] buffer);
 
         /// <summary>
         /// Stand-in for the sound output's volume: left channel in the low, right in the high word.
@@ -171,7 +183,8 @@ namespace NCTlib
             {
                 pageSize = Environment.SystemPageSize;
                 long total = (long)Config.GetMemoryData.dwTotalPhys;
-                long store = Directory.Exists("/dev/shm") ? Math.Min(new DriveInfo("/dev/shm").TotalSize, total) : 0;
+                ulong available = 0, size = 0, free = 0;
+                long store = GetDiskFreeSpaceEx("\\", ref available, ref size, ref free) ? Math.Min((long)size, total) : 0;
                 storePages = (int)(store / pageSize);
                 ramPages = (int)((total - store) / pageSize);
                 return storePages + ramPages > 0;
@@ -182,12 +195,22 @@ namespace NCTlib
             }
         }
 
-        /// <summary>Free and total bytes of the drive that holds the folder ("\\" is the root).</summary>
+        /// <summary>Free and total bytes of the drive that holds the folder ("\\" is the store).</summary>
         public static bool GetDiskFreeSpaceEx(string folder, ref ulong freeBytesAvailable, ref ulong totalNumberOfBytes, ref ulong totalNumberOfFreeBytes)
         {
             try
             {
-                DriveInfo drive = new DriveInfo(folder == "\\" ? "/" : Path.GetPathRoot(Path.GetFullPath(folder)));
+                ulong[] vfs = new ulong[16];
+                if (folder == "\\")
+                {
+                    if (statvfs(StoreFolder, vfs) != 0)
+                        return false;
+                    freeBytesAvailable = vfs[4] * vfs[1];
+                    totalNumberOfBytes = vfs[2] * vfs[1];
+                    totalNumberOfFreeBytes = vfs[3] * vfs[1];
+                    return true;
+                }
+                DriveInfo drive = new DriveInfo(Path.GetPathRoot(Path.GetFullPath(folder)));
                 freeBytesAvailable = (ulong)drive.AvailableFreeSpace;
                 totalNumberOfBytes = (ulong)drive.TotalSize;
                 totalNumberOfFreeBytes = (ulong)drive.TotalFreeSpace;

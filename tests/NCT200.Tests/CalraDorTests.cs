@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using CalraDor;
 using NCTlib;
@@ -41,6 +42,30 @@ namespace NCT200.Tests
             sf.CloseItReally();
             Ui.Pump();
             Assert.True(sf.IsDisposed);
+        }
+
+        [Fact]
+        public void MemoryPageShowsInUseAsAllocatedLessFree()
+        {
+            // Over 2 GB in use in the store (/dev/shm here), past int's range.
+            string fill = "/dev/shm/nct-" + Guid.NewGuid().ToString("N");
+            byte[] mb = new byte[1 << 20];
+            using (FileStream f = File.Create(fill))
+                for (int i = 0; i < 2100; i++)
+                    f.Write(mb, 0, mb.Length);
+            StyleForm sf = ShownStyleForm();
+            Ui.Call(sf, "GetMemInfo");
+            File.Delete(fill);
+            // Allocated, Free and In use in KB, one a line; the bar shows In use of all memory.
+            long[] kb = Ui.Get<VELRETORLabel>(sf, "labelMemInfo").Text.Split('\n')
+                .Select(l => long.Parse(new string(l.Where(c => char.IsDigit(c) || c == '-').ToArray()))).ToArray();
+            Assert.InRange(kb[2], 0, kb[0]);
+            Assert.InRange(kb[0] - kb[1] - kb[2], 0, 1);
+            int store = 0, ram = 0, page = 0;
+            WinCEAPI.GetSystemMemoryDivisionCE(ref store, ref ram, ref page);
+            double bar = (Ui.Get<TrackBar>(sf, "trackMem").Width - 20) * kb[2] * 1024.0 / ((store + ram) * (double)page);
+            Assert.InRange(Ui.Get<Label>(sf, "labelMemSizeSt").Width - bar, -1, 1);
+            sf.CloseItReally();
         }
 
         [Fact]
@@ -197,6 +222,20 @@ namespace NCT200.Tests
             Assert.Equal(DialogResult.OK, result);
             Assert.Equal(Path.Combine(dir, "z.nc"), dialog.FileName);
             Directory.Delete(dir, true);
+        }
+
+        [Fact]
+        public void DotDotAtTheRootStaysInTheRoot()
+        {
+            TouchOpenForm open = new TouchOpenForm("Open", "/", "", "*.nc");
+            open.Show();
+            Ui.Pump();
+            open.TheListView.Items[0].Selected = true;
+            Ui.Call(open, "TheListView_DoubleClick", open.TheListView, EventArgs.Empty);
+            Assert.Equal("..", open.TheListView.Items[0].Text);
+            Assert.Equal("/", Ui.Get<Label>(open, "labelFolder").Text);
+            Assert.Equal(DialogResult.None, open.DialogResult);
+            open.CloseItReally();
         }
     
         [Fact]
