@@ -84,6 +84,10 @@ namespace CalraDorExample
                 case "settings":
                     settings.EventValueApply += cancel => Console.WriteLine(cancel ? "settings cancelled" : "settings applied, style " + settings.SelectedStyle);
                     settings.EventDateChange += delegate { Console.WriteLine("new date " + settings.TextDateChange); };
+                    // "Save backup" asks the host through the attached soft-key form: 0 without logs, else 10 plus the days.
+                    VELRETORSoftKeyForm softkeys = new VELRETORSoftKeyForm();
+                    softkeys.EventBackupSave += interval => Console.WriteLine("backup save requested, interval " + interval);
+                    settings.softkeyForm = softkeys;
                     settings.CloseReally = true;
                     Application.Run(settings);
                     break;
