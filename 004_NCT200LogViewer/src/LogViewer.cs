@@ -201,7 +201,7 @@ namespace NCT200LogViewer
 
                 floglist[num] = new LogViewerControl();
                 floglist[num].Visible = true;
-                floglist[num].Font = this.Font;
+                // No font of its own: the page takes the form's, as page 1 does, so a font chosen later reaches it.
                 floglist[num].Bounds = new Rectangle(0, 0, tabPage1.Width, tabPage1.Height);
                 floglist[num].Dock = System.Windows.Forms.DockStyle.Fill;
 
@@ -264,6 +264,8 @@ namespace NCT200LogViewer
 
 
                 tabControl1.SelectedTab = (TabPage)tabControl1.Controls[num];
+                // The index may stay the same, raising no SelectedIndexChanged: the title follows the page shown here.
+                tabControl1_SelectedIndexChanged(tabControl1, EventArgs.Empty);
 
 
                 tabControl1.ResumeLayout(false);

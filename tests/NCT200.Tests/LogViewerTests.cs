@@ -164,12 +164,15 @@ namespace NCT200.Tests
         [Fact]
         public void FontChangesTheFont()
         {
+            // A page opened before takes the font too.
+            Get<MenuItem>("menuItemPageNew").PerformClick();
             Dialog(() => Get<MenuItem>("menuItemFont").PerformClick(), form =>
             {
                 form.Controls.OfType<ListBox>().First(l => l.Items.Contains("20")).SelectedItem = "20";
                 form.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
             });
             Assert.Equal(20, viewer.Font.Size);
+            Assert.Equal(20, Get<LogViewerControl[]>("floglist")[1].Font.Size);
         }
 
         [Fact]
@@ -189,7 +192,8 @@ namespace NCT200.Tests
             tabs.SelectedIndex = 2;
             Assert.Equal("LogViewer -", viewer.Text);
 
-            // Closing tab 2 moves the later tabs' files and views down one place.
+            // Closing tab 2 moves the later tabs' files and views down one place; the title follows
+            // the tab shown then (no file: tab 3 had none).
             LogViewerControl[] views = Get<LogViewerControl[]>("floglist");
             LogViewerControl ninth = views[9];
             tabs.SelectedIndex = 9;
@@ -197,6 +201,7 @@ namespace NCT200.Tests
             tabs.SelectedIndex = 2;
             Get<MenuItem>("menuItemPageClose").PerformClick();
             Assert.Equal(9, tabs.TabCount);
+            Assert.Equal("LogViewer", viewer.Text);
             Assert.Same(ninth, views[8]);
             Assert.Equal(file, Get<string[]>("openFile")[8]);
             Assert.Null(views[9]);
