@@ -50,12 +50,18 @@ namespace NCT200.Tests
             // Over 2 GB in use in the store (/dev/shm here), past int's range.
             string fill = "/dev/shm/nct-" + Guid.NewGuid().ToString("N");
             byte[] mb = new byte[1 << 20];
-            using (FileStream f = File.Create(fill))
-                for (int i = 0; i < 2100; i++)
-                    f.Write(mb, 0, mb.Length);
             StyleForm sf = ShownStyleForm();
-            Ui.Call(sf, "GetMemInfo");
-            File.Delete(fill);
+            try
+            {
+                using (FileStream f = File.Create(fill))
+                    for (int i = 0; i < 2100; i++)
+                        f.Write(mb, 0, mb.Length);
+                Ui.Call(sf, "GetMemInfo");
+            }
+            finally
+            {
+                File.Delete(fill);
+            }
             // Allocated, Free and In use in KB, one a line; the bar shows In use of all memory.
             long[] kb = Ui.Get<VELRETORLabel>(sf, "labelMemInfo").Text.Split('\n')
                 .Select(l => long.Parse(new string(l.Where(c => char.IsDigit(c) || c == '-').ToArray()))).ToArray();
