@@ -143,6 +143,10 @@ namespace NCT200.Tests
             File.AppendAllText(file, "more\r\n", Encoding.Unicode);
             Ui.Click(Get<Btn>("btnRefresh"));
             Assert.Equal(33, List().Items.Count);
+            // A file that can't be read is reported; the list stays.
+            using (File.Open(file, FileMode.Open, FileAccess.Read, FileShare.None))
+                Assert.Single(Ui.Boxes(() => Get<MenuItem>("menuItemRefresh").PerformClick()));
+            Assert.Equal(33, List().Items.Count);
 
             Get<MenuItem>("menuItemPageNew").PerformClick();
             Get<MenuItem>("menuItemRefresh").PerformClick();
