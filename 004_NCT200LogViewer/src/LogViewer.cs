@@ -264,8 +264,10 @@ namespace NCT200LogViewer
 
 
                 tabControl1.SelectedTab = (TabPage)tabControl1.Controls[num];
-                // The index may stay the same, raising no SelectedIndexChanged: the title follows the page shown here.
+                // The index may stay the same, raising no SelectedIndexChanged: the title follows the page shown here,
+                // and the page is shown here.
                 tabControl1_SelectedIndexChanged(tabControl1, EventArgs.Empty);
+                tabControl1.SelectedTab.Show();
 
 
                 tabControl1.ResumeLayout(false);

@@ -206,6 +206,7 @@ namespace NCT200.Tests
             Get<MenuItem>("menuItemPageClose").PerformClick();
             Assert.Equal(9, tabs.TabCount);
             Assert.Equal("LogViewer", viewer.Text);
+            Assert.True(tabs.SelectedTab.Visible);
             Assert.Same(ninth, views[8]);
             Assert.Equal(file, Get<string[]>("openFile")[8]);
             Assert.Null(views[9]);
