@@ -1372,9 +1372,9 @@ namespace JallaVo
 		    CNCTrtClient.Reconnecting = true;
 
 		    bool connected = false;
-		    // This loop has no delay and no exit other than a successful InitSocket, so it keeps
-		    // retrying for as long as the controller is unreachable.
-		    while (!connected)
+		    // This loop has no delay and exits only on a successful InitSocket or when Close clears
+		    // the run flag, so it keeps retrying for as long as the controller is unreachable.
+		    while (!connected && this.ConnectThreadRun)
 		    {
 			this.CloseClient();
 
