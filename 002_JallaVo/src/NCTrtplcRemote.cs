@@ -224,7 +224,7 @@ namespace JallaVo
                     Return_Head.Dir = eDataDir.d_ret;
                     // Return_Data is not reset here, so before the transfer it keeps the zero
                     // value that new() gave it.
-                    Return_Head.Length = 10;
+                    Return_Head.Length = 4;
                 }
             }
             /// <summary>
@@ -822,7 +822,7 @@ namespace JallaVo
                     MethodID.MethodID = M_SetAnalTime;
                     MethodID.NumOfParams = (UInt32) 2;
                     plc_Head.Dir = eDataDir.d_in;
-                    plc_Head.Length = 4;
+                    plc_Head.Length = 1;
                     Return_Head.Dir = eDataDir.d_void;
                     Return_Head.Length = (Int32) 1;
                     Return_Data = 0;
