@@ -196,8 +196,8 @@ namespace JallaVo
           else
           {
             FileInfo fi = new FileInfo(filename);
-            // When the file does not exist, ret stays true and no program is set. The caller then
-            // sees success with no error text.
+            // When the file does not exist, no program is set and ret becomes false, so the caller
+            // gets the error text below.
             if (fi.Exists)
             {
               bool testPrg = false;
@@ -214,6 +214,8 @@ namespace JallaVo
               else
                 return false;
             }
+            else
+              ret = false;
           }
           // Any refusal from the core is reported with the single text ErrorNoChangeProgRun,
           // whatever the core's reason was.
@@ -288,6 +290,8 @@ namespace JallaVo
               else
                 return false;
             }
+            else
+              ret = false;
           }
           if (!ret)
             errortext = NCTlib.CommonText.ErrorNoChangeProgRun;

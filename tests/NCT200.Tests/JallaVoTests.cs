@@ -96,6 +96,10 @@ namespace NCT200.Tests
             // SetProgram is answered with the 0 it was sent: the RT keeps its program.
             Assert.Equal(1, rt.Calls(() => Assert.False(RtInterface.SetProgramNameToRT(null, true, 0, file, ref error))));
             Assert.Equal(CommonText.ErrorNoChangeProgRun, error);
+            // A file that is not there is refused before the RT is asked.
+            error = "";
+            Assert.Equal(0, rt.Calls(() => Assert.False(RtInterface.SetProgramNameToRT(null, true, 0, file + ".gone", ref error))));
+            Assert.Equal(CommonText.ErrorNoChangeProgRun, error);
 
             // Search state, then program and macro level for MDI and AUT; nothing the RT confirms.
             Assert.Equal(5, rt.Calls(RtInterface.RefreshProg));
