@@ -83,7 +83,7 @@ namespace JallaVo.ZalvaRen
 	{
 	    public sBuffData MethodID;
 	    public DcDiagnostic diagN_Data;
-	    [MarshalAs(UnmanagedType.U1)]
+	    [MarshalAs(UnmanagedType.I4)]
 	    public int Return_Data;
 
 	    public void Init()
