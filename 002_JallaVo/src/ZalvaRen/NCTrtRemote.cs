@@ -1034,9 +1034,9 @@ namespace JallaVo.ZalvaRen
         {
             public sBuffData MethodID;
             /// <summary>
-            /// This bool has no MarshalAs, while the other bools in this file use U1. Its width on
-            /// the wire comes from the marshaller's default for bool.
+            /// U1 keeps this bool at one byte, like the other bools in this file.
             /// </summary>
+            [MarshalAs(UnmanagedType.U1)]
             public bool oData;
             [MarshalAs(UnmanagedType.U1)]
             public bool Return_Data;
