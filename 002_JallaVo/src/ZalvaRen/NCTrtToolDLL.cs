@@ -221,14 +221,26 @@ namespace JallaVo.ZalvaRen
     /// Each *Len argument gives the element count of the array or arrays that follow it. The arrays
     /// must be at least that long before the call.
     /// </summary>
-    [DllImport("NCTrtTool.dll", SetLastError=true)]  public static extern uint GetLoadErrors(
+    public static uint GetLoadErrors(
         uint iToolsErrLen, 
-        [MarshalAs(UnmanagedType.LPArray)]ref UInt64[] oToolReadErr,
-        [MarshalAs(UnmanagedType.LPArray)]ref UInt64[] oToolWriteErr,
+        ref UInt64[] oToolReadErr,
+        ref UInt64[] oToolWriteErr,
         uint iPatternsErrLen, 
-        [MarshalAs(UnmanagedType.LPArray)]ref UInt16[] oPatternLoadErr,
+        ref UInt16[] oPatternLoadErr,
         uint iCartErrLen,
-        [MarshalAs(UnmanagedType.LPArray)]ref byte[] oCartLoadErr
+        ref byte[] oCartLoadErr
+    ) {
+        return GetLoadErrorsNative(iToolsErrLen, oToolReadErr, oToolWriteErr, iPatternsErrLen, oPatternLoadErr, iCartErrLen, oCartLoadErr);
+    }
+
+    [DllImport("NCTrtTool.dll", EntryPoint="GetLoadErrors", SetLastError=true)]  private static extern uint GetLoadErrorsNative(
+        uint iToolsErrLen, 
+        [In, Out, MarshalAs(UnmanagedType.LPArray)] UInt64[] oToolReadErr,
+        [In, Out, MarshalAs(UnmanagedType.LPArray)] UInt64[] oToolWriteErr,
+        uint iPatternsErrLen, 
+        [In, Out, MarshalAs(UnmanagedType.LPArray)] UInt16[] oPatternLoadErr,
+        uint iCartErrLen,
+        [In, Out, MarshalAs(UnmanagedType.LPArray)] byte[] oCartLoadErr
     );
 
     /// <summary>
