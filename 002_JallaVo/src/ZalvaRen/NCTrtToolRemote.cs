@@ -2071,7 +2071,7 @@ namespace JallaVo.ZalvaRen
 			            MethodID.MethodID = M_setToolRow_FeedRate;
 						MethodID.NumOfParams = 4;
 							n_Head.Dir = eDataDir.d_in; n_Head.Length = 4;
-							iFeed_Head.Dir = eDataDir.d_in; iFeed_Head.Length = 4;
+							iFeed_Head.Dir = eDataDir.d_in; iFeed_Head.Length = 8;
 							UseMutex_Head.Dir = eDataDir.d_in; UseMutex_Head.Length = 1;
 						Return_Head.Dir = eDataDir.d_ret; Return_Head.Length = 4; Return_Data = 0;
 						}
@@ -2142,7 +2142,7 @@ namespace JallaVo.ZalvaRen
 						MethodID.NumOfParams = 5;
 							n_Head.Dir = eDataDir.d_in; n_Head.Length = 4;
 							iIndex_Head.Dir = eDataDir.d_in; iIndex_Head.Length = 4;
-							iData_Head.Dir = eDataDir.d_in; iData_Head.Length = 4;
+							iData_Head.Dir = eDataDir.d_in; iData_Head.Length = 8;
 							UseMutex_Head.Dir = eDataDir.d_in; UseMutex_Head.Length = 1;
 						Return_Head.Dir = eDataDir.d_ret; Return_Head.Length = 4; Return_Data = 0;
 						}
