@@ -751,6 +751,9 @@ namespace JallaVo.ZalvaRen
 				this.program_Head.Dir = eDataDir.d_in;
 				this.program_Head.Length = 1024;
 
+				this.listEn_Head.Dir = eDataDir.d_in;
+				this.listEn_Head.Length = sizeof(Byte);
+
 				this.Return_Head.Dir = eDataDir.d_ret;
 				// Return_Data is an Int32, but the head declares 1 byte. Only the declared length
 				// describes the wire slot.
@@ -969,7 +972,9 @@ namespace JallaVo.ZalvaRen
 				this.aut_Head.Dir = eDataDir.d_in;
 				this.aut_Head.Length = sizeof(Int32);
 
-				// Init sets no level_Head, so its Dir and Length stay at their zero defaults.
+				this.level_Head.Dir = eDataDir.d_in;
+				this.level_Head.Length = sizeof(Int32);
+
 				this.program_Head.Dir = eDataDir.d_in;
 				this.program_Head.Length = 1024;
 
@@ -1064,9 +1069,8 @@ namespace JallaVo.ZalvaRen
                 this.path_Head.Length = 1024;
 
                 this.filename_Head.Dir = eDataDir.d_in;
-                // filename_Data takes 512 characters (1024 bytes), but its head declares only 256
-                // bytes.
-                this.filename_Head.Length = 256;
+                // filename_Data takes 512 characters (1024 bytes), which its head declares.
+                this.filename_Head.Length = 1024;
 
                 this.ext_Head.Dir = eDataDir.d_in;
                 this.ext_Head.Length = 32;
@@ -2756,21 +2760,19 @@ namespace JallaVo.ZalvaRen
 		private struct s_7046
 		{
 			/// <summary>
-			/// In this record, Return_Head and Return_Data sit between ch_Head and ch_Data, unlike
-			/// the head-then-value order used by the other records. The byte order sent follows
-			/// this declaration order.
+			/// This record uses the same head-then-value order as the other records. The byte
+			/// order sent follows this declaration order.
 			/// </summary>
 			public sBuffData MethodID;
 
 			public sParData ch_Head;
-
-			public sParData Return_Head;
-			public Byte Return_Data;
-
 			public Int32 ch_Data;
 
 			public sParData gcode_Head;
 			public ChGCode gcode_Data;
+
+			public sParData Return_Head;
+			public Byte Return_Data;
 
 			public void Init()
 			{
@@ -2781,9 +2783,9 @@ namespace JallaVo.ZalvaRen
 				this.ch_Head.Length = sizeof(Int32);
 				
 				this.gcode_Head.Dir = eDataDir.d_in;
-				// gcode_Head declares 4 bytes, while gcode_Data holds an array and a further
-				// field.
-				this.gcode_Head.Length = sizeof(Int32);
+				// gcode_Head declares the marshalled size of gcode_Data, which holds an array and
+				// a further field.
+				this.gcode_Head.Length = (UInt32)Marshal.SizeOf(typeof(ChGCode));
 
 				this.Return_Head.Dir = eDataDir.d_ret;
 				this.Return_Head.Length = sizeof(Byte);
