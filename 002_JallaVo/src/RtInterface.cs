@@ -890,12 +890,16 @@ namespace JallaVo
     // Server-Pfad liefert C#
     public static bool GetServerDirName(ref string oServerPath, ref string oClientPath)
     {
-      // The remote path passes the two strings by ref, so they can be filled in. The DLL path
-      // passes them by value, so in local mode the caller's strings are not replaced.
+      // Both paths fill the two strings: the DLL writes into buffers of the remote call's 512
+      // characters, which are then handed back.
       if (NCTlib.Config.HMIClientMode)
         return ZalvaRen.NCTrtlibRemote.GetDirName(ref oServerPath, ref oClientPath);
-      else
-        return ZalvaRen.NCTrtlibDLL.GetDirName(oServerPath, oClientPath);
+      System.Text.StringBuilder serverPath = new System.Text.StringBuilder(oServerPath, 512);
+      System.Text.StringBuilder clientPath = new System.Text.StringBuilder(oClientPath, 512);
+      bool ret = ZalvaRen.NCTrtlibDLL.GetDirName(serverPath, clientPath);
+      oServerPath = serverPath.ToString();
+      oClientPath = clientPath.ToString();
+      return ret;
     }
 
     public static bool SetServerDirName(string iServerPath, string iClientPath)

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Runtime.InteropServices;
+using System.Text;
 
 namespace JallaVo.ZalvaRen
 {
@@ -578,8 +579,8 @@ namespace JallaVo.ZalvaRen
         /// </summary>
         [DllImport("NCTrtlib.dll", SetLastError = true)]
         [return: MarshalAs(UnmanagedType.U1)]
-        public static extern bool GetDirName([MarshalAs(UnmanagedType.LPWStr)] String oServerPath, 
-            [MarshalAs(UnmanagedType.LPWStr)] String oClientPath);
+        public static extern bool GetDirName([MarshalAs(UnmanagedType.LPWStr)] StringBuilder oServerPath, 
+            [MarshalAs(UnmanagedType.LPWStr)] StringBuilder oClientPath);
 
         [DllImport("NCTrtlib.dll", SetLastError = true)]
         [return: MarshalAs(UnmanagedType.U1)]
