@@ -1395,10 +1395,9 @@ namespace JallaVo.ZalvaRen
 
             UPCmd.iNewVal_Data = iNewVal;
 
-            // Unlike every other call here, a failed transfer returns true, so callers must not
-            // read true as a sign of success.
+            // A failed transfer returns false, the same as the other bool calls here.
             if (!NCTrtClient.Client.TransferData<s_2128>(ref UPCmd))
-                return true;
+                return false;
 
             return UPCmd.Return_Data;
         }
