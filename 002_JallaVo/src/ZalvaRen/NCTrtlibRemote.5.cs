@@ -399,7 +399,7 @@ namespace JallaVo.ZalvaRen
         }
 
         /// <summary>
-        /// This struct declares axis fields, but Init counts four pairs and sets no axis header.
+        /// Same four-pair layout as s_2052.
         /// </summary>
         [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Unicode)]
         struct s_2054
@@ -409,8 +409,6 @@ namespace JallaVo.ZalvaRen
             public Int32 chIndex_Data;
             public sParData offsetIndex_Head;
             public Int32 offsetIndex_Data;
-            public sParData AxIndex_Head;
-            public Int32 AxIndex_Data;
             public sParData Value_Head;
             public double Value_Data;
             public sParData Return_Head;
@@ -419,7 +417,7 @@ namespace JallaVo.ZalvaRen
             public void Init()
             {
                 MethodID.MethodID = M_GetToolOffsetTurn2_RWear;
-                // Four pairs. AxIndex_Head keeps its default values because Init never touches it.
+                // Four pairs.
                 MethodID.NumOfParams = 4;
                 chIndex_Head.Dir = eDataDir.d_in;
                 chIndex_Head.Length = 4;
@@ -801,7 +799,7 @@ namespace JallaVo.ZalvaRen
             {
                 MethodID.MethodID = (uint)M_TracerIsRunning;
                 MethodID.NumOfParams = 1;
-                Return_Head.Dir = eDataDir.d_void;
+                Return_Head.Dir = eDataDir.d_ret;
                 Return_Head.Length = 1;
                 Return_Data = (byte)0;
             }
