@@ -590,13 +590,15 @@ namespace JallaVo.ZalvaRen
             public void Init() // 구조체 변수 초기화
             {
                 MethodID.MethodID = (uint)M_SetSm;
-                MethodID.NumOfParams = 4;
+                MethodID.NumOfParams = 5;
                 data_Head.Dir = eDataDir.d_in;
                 data_Head.Length = (UInt32)12;
                 smid_Head.Dir = eDataDir.d_in;
                 smid_Head.Length = (UInt32)4;
                 slidx_Head.Dir = eDataDir.d_in;
                 slidx_Head.Length = (UInt32)4;
+                fmmu_Head.Dir = eDataDir.d_in;
+                fmmu_Head.Length = (UInt32)4;
                 Return_Head.Dir = eDataDir.d_ret;
                 Return_Head.Length = (UInt32)1;
                 Return_Data = (byte)0;
@@ -627,13 +629,15 @@ namespace JallaVo.ZalvaRen
             public void Init() // 구조체 변수 초기화
             {
                 MethodID.MethodID = (uint)M_SetEntry;
-                MethodID.NumOfParams = 6;
+                MethodID.NumOfParams = 7;
                 type_Head.Dir = eDataDir.d_in;
                 type_Head.Length = (UInt32)4;
                 idx_Head.Dir = eDataDir.d_in;
                 idx_Head.Length = (UInt32)4;
                 idxAddr_Head.Dir = eDataDir.d_in;
                 idxAddr_Head.Length = (UInt32)4;
+                smNum_Head.Dir = eDataDir.d_in;
+                smNum_Head.Length = (UInt32)4;
                 // Only the data value is cleared here. The other data fields keep whatever the
                 // caller or an earlier use left in them.
                 smNum_Data = 0;
