@@ -55,11 +55,11 @@ namespace JallaVo.ZalvaRen
             public void Init()
             {
                 MethodID.MethodID = M_ECatMailRq;
-                MethodID.NumOfParams = 4;
+                MethodID.NumOfParams = 5;
                 data_Head.Dir=eDataDir.d_in; data_Head.Length=20;
                 slidx_Head.Dir=eDataDir.d_in; slidx_Head.Length=4;
                 len_Head.Dir=eDataDir.d_in; len_Head.Length=4;
-                mailType_Head.Dir=eDataDir.d_in; mailType_Head.Length=2;
+                mailType_Head.Dir=eDataDir.d_in; mailType_Head.Length=1;
                 // The return slot keeps a one-byte header and data field even when no result is
                 // expected (d_void elsewhere), so every record ends the same way.
                 Return_Head.Dir=eDataDir.d_ret; Return_Head.Length=1;
@@ -190,7 +190,7 @@ namespace JallaVo.ZalvaRen
                 MethodID.NumOfParams = 3;
                 // Header lengths are plain numbers written into the request and are not derived
                 // from the field types.
-                stat_Head.Dir=eDataDir.d_in; stat_Head.Length=22;
+                stat_Head.Dir=eDataDir.d_in; stat_Head.Length=4;
                 errClr_Head.Dir=eDataDir.d_in; errClr_Head.Length=1;
                 Return_Head.Dir=eDataDir.d_void; Return_Head.Length=1;
                 Return_Data = 0;
@@ -279,7 +279,7 @@ namespace JallaVo.ZalvaRen
                 slidx_Head.Dir=eDataDir.d_in; slidx_Head.Length=4;
                 state_Head.Dir=eDataDir.d_in; state_Head.Length=4;
                 attr_Head.Dir=eDataDir.d_in; attr_Head.Length=1;
-                IDN_Head.Dir=eDataDir.d_in; IDN_Head.Length=4;
+                IDN_Head.Dir=eDataDir.d_in; IDN_Head.Length=2;
                 dLen_Head.Dir=eDataDir.d_in; dLen_Head.Length=2;
                 err_Head.Dir=eDataDir.d_in; err_Head.Length=1;
                 data_Head.Dir=eDataDir.d_in; data_Head.Length=2;
@@ -623,7 +623,7 @@ namespace JallaVo.ZalvaRen
             public void Init()
             {
                 MethodID.MethodID = M_SetDirName;
-                MethodID.NumOfParams = 2;
+                MethodID.NumOfParams = 3;
                 // Only directions are set for the path headers. Their lengths stay at the struct
                 // default.
                 iServerPath_Head.Dir=eDataDir.d_in;
