@@ -159,6 +159,10 @@ namespace CalraDor
 
         private void FillListView()
         {
+            TouchOpenForm fParent = this.fParent;
+            MultiListView theListView = this.theListView;
+            if (fParent == null || theListView == null) return;
+
             if (fBreak) return;
 
             // the DirectoryInfo for the actual directory
@@ -445,6 +449,7 @@ namespace CalraDor
         {
             // Runs on a worker thread. Results reach the form only through Invoke, and only when
             // not broken off and the form is not disposed.
+            TouchOpenForm fParent = this.fParent;
             fRun = true;
             FillListView();
 
