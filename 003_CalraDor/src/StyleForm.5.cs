@@ -274,7 +274,7 @@ namespace CalraDor
 
 				((Control)sender).BackColor = Display.ColorEditBack;
 				// goodIP is true only while all seven entries have passed validation. A failed
-				// parse marks only this entry bad and leaves goodIP as it was.
+				// parse marks this entry bad and clears goodIP.
 				goodIPArray[index] = true;
 				goodIP = true;
 				for (int iip = 0; iip < goodIPArray.Length; iip++)
@@ -289,6 +289,7 @@ namespace CalraDor
 			catch
 			{
 				goodIPArray[index] = false;
+				goodIP = false;
 				((Control)sender).BackColor = Display.ColorError;
 			}
 		}

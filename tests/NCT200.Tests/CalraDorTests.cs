@@ -113,6 +113,18 @@ namespace NCT200.Tests
         }
 
         [Fact]
+        public void AnAddressThatDoesNotParseIsNotStored()
+        {
+            StyleForm sf = ShownStyleForm();
+            Ui.Get<TabControl>(sf, "SettingsTab").SelectedTab = Ui.Get<TabPage>(sf, "IPPage");
+            NumericTextBox gateway = Ui.Get<NumericTextBox>(sf, "textBoxGateway");
+            gateway.Text = "10.0.0.300";
+            Ui.Call(sf, "textBoxGateway_Validated", gateway, EventArgs.Empty);
+            Assert.Equal(new[] { ResourceMain.SetValueNotCorrect }, Ui.Boxes(() => Ui.Click(Ui.Get<Btn>(sf, "btnIP"))));
+            sf.CloseItReally();
+        }
+
+        [Fact]
         public void LicenceChecksLetNothingPass()
         {
             StyleForm sf = ShownStyleForm();
