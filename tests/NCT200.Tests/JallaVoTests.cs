@@ -112,6 +112,13 @@ namespace NCT200.Tests
             Assert.Equal((byte)BlockSearchState.SearchStarted, state);
             Assert.Equal(BlockSearchState.NoSearch, RtInterface.ChProgSearchState[0].SearchState);
             File.Delete(file);
+
+            // The channel's fields land in the caller's buffer: the reply's text, the 511
+            // characters that the request's field holds, ended by a 0.
+            IntPtr fields = Marshal.StringToBSTR(new string('x', 600));
+            Assert.Equal(0, RtInterface.GetChannelFields(0, fields, 1202));
+            Assert.Equal(new string('x', 511), Marshal.PtrToStringUni(fields));
+            Marshal.FreeBSTR(fields);
         }
 
         [Fact]
@@ -387,13 +394,17 @@ namespace NCT200.Tests
                 Assert.False(NCTrtClient.Client.Init_Tcp());
                 Assert.False(NCTrtClient.Connected);
                 double value = 2.5, pos = 1, imp = 1;
+                int q = 3;
                 Assert.Equal(0, rt.Calls(() =>
                 {
                     Assert.Equal(0, RtInterface.GetNcKbReady());
                     Assert.Equal(-1, RtInterface.RtOffs.GetWorkOffset_Offset(1, 0, ref value));
+                    Assert.Equal(-1, RtInterface.RtOffs.GetToolOffsetTurn2_QValue(0, 1, ref q));
+                    Assert.Equal(-1, RtInterface.RtOffs.SetToolOffsetTurn2_QValue(0, 1, 1.5));
                     Assert.Equal(GridTestStat.TestEnd, RtInterface.GetAxGridT(0, ref pos, ref imp));
                 }));
                 Assert.Equal(2.5, value);
+                Assert.Equal(3, q);
             }
             finally
             {

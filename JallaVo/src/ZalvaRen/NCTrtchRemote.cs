@@ -630,9 +630,8 @@ namespace JallaVo.ZalvaRen
 		}
 
 		/// <summary>
-		/// Copies the BSTR at data into the request and marshals the reply into a new BSTR. Because
-		/// data is passed by value, the new BSTR is not visible to the caller and is never freed,
-		/// so the result is only the return byte.
+		/// Copies the BSTR at data into the request and the reply's text, with its ending 0, back
+		/// into the caller's buffer at data, at most iBuffLength bytes of it.
 		/// </summary>
 		public static Byte GetChannelFields(Int32 ch, IntPtr data,Int32 iBuffLength)
 		{
@@ -648,7 +647,8 @@ namespace JallaVo.ZalvaRen
 			if (!NCTrtClient.Client.TransferData(ref ip))
 				return 0;
 			
-			data = Marshal.StringToBSTR(ip.data_Data);
+			char[] reply = (ip.data_Data + "\0").ToCharArray();
+			Marshal.Copy(reply, 0, data, Math.Min(reply.Length, iBuffLength / 2));
 
 			return ip.Return_Data;
 		}

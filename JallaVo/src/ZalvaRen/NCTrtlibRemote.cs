@@ -885,8 +885,7 @@ namespace JallaVo.ZalvaRen {
 			return i.Return_Data;
 		}
 		/// <summary>
-		/// A failed transfer here returns 0, not -1 as in the other tool-offset calls. A 0 result
-		/// alone therefore does not show whether the reply arrived.
+		/// Value is in/out as an Int32, and a failed transfer returns -1.
 		/// </summary>
 		public static Int32 GetToolOffsetTurn2_QValue(Int32 chIndex, Int32 offsetIndex, ref Int32 Value)
 		{
@@ -897,14 +896,11 @@ namespace JallaVo.ZalvaRen {
 			i.Value_Data = Value;
 
 			if(!NCTrtClient.Client.TransferData<s_2058>(ref i))
-				return 0;
+				return -1;
 
 			Value = i.Value_Data;
 			return i.Return_Data;
 		}
-		/// <summary>
-		/// A failed transfer returns 0, the same as a 0 reply from the controller.
-		/// </summary>
 		public static Int32 SetToolOffsetTurn2_QValue(Int32 chIndex, Int32 offsetIndex, Double Value)
 		{
 			s_2059 i = new s_2059();
@@ -914,7 +910,7 @@ namespace JallaVo.ZalvaRen {
 			i.Value_Data = Value;
 
 			if(!NCTrtClient.Client.TransferData<s_2059>(ref i))
-				return 0;
+				return -1;
 
 			return i.Return_Data;
 		}
